@@ -1,0 +1,28 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+
+namespace JALRINOR.Tests
+{
+    /// <summary>Starts a program of bin/ under Mono as a user does and returns what it printed.</summary>
+    static class Run
+    {
+        public static readonly string Bin = AppDomain.CurrentDomain.BaseDirectory;
+
+        public static string Mono(string program, string arguments = "")
+        {
+            var info = new ProcessStartInfo("mono", "\"" + Path.Combine(Bin, program) + "\" " + arguments)
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+            };
+            info.EnvironmentVariables["MONO_IOMAP"] = "all";
+            using (Process process = Process.Start(info))
+            {
+                string output = process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+                return output;
+            }
+        }
+    }
+}

@@ -9,7 +9,7 @@ namespace JALRINOR.Tests
     {
         public static readonly string Bin = AppDomain.CurrentDomain.BaseDirectory;
 
-        public static string Mono(string program, string arguments = "")
+        public static string Mono(string program, string arguments = "", params string[] environment)
         {
             var info = new ProcessStartInfo("mono", "\"" + Path.Combine(Bin, program) + "\" " + arguments)
             {
@@ -17,6 +17,10 @@ namespace JALRINOR.Tests
                 RedirectStandardOutput = true,
             };
             info.EnvironmentVariables["MONO_IOMAP"] = "all";
+            foreach (string pair in environment)
+            {
+                info.EnvironmentVariables[pair.Split('=')[0]] = pair.Substring(pair.IndexOf('=') + 1);
+            }
             using (Process process = Process.Start(info))
             {
                 string output = process.StandardOutput.ReadToEnd();

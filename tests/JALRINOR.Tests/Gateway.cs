@@ -54,6 +54,7 @@ namespace JALRINOR.Tests
         public string[] Writes(Action action)
         {
             int before;
+            Thread.Sleep(300); // the device prints earlier writes first
             lock (writes)
             {
                 before = writes.Count;

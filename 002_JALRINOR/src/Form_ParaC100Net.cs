@@ -440,6 +440,7 @@ namespace JALRINOR
 
         private void timer1_Tick(object sender, EventArgs e)
         {
+            InitData1();
         }
         /// <summary>
         /// Y0 and Y1 are written as soon as they are clicked, not in SaveNetPort. Statu1 is not

@@ -40,15 +40,10 @@ namespace JALRINOR.Tests
         /// <summary>Runs the launcher as in a new process: in a domain of its own, based in bin/.</summary>
         static string[] Launch(params string[] args)
         {
-            return InDomain(launcher => launcher.Launch(args));
-        }
-
-        static string[] InDomain(Func<Launcher, string[]> run)
-        {
             AppDomain domain = AppDomain.CreateDomain("launcher", null, new AppDomainSetup { ApplicationBase = Run.Bin.TrimEnd('/') + "/" });
             try
             {
-                return run((Launcher)domain.CreateInstanceAndUnwrap(typeof(Launcher).Assembly.FullName, typeof(Launcher).FullName));
+                return ((Launcher)domain.CreateInstanceAndUnwrap(typeof(Launcher).Assembly.FullName, typeof(Launcher).FullName)).Launch(args);
             }
             finally
             {
@@ -58,13 +53,6 @@ namespace JALRINOR.Tests
 
         class Launcher : MarshalByRefObject
         {
-            /// <summary>Opens the display and the registry, as the launcher's user could.</summary>
-            public void Open()
-            {
-                new System.Windows.Forms.Form().Dispose();
-                Registry.LocalMachine.OpenSubKey("SOFTWARE");
-            }
-
             public string[] Launch(string[] args)
             {
                 return Modal.Run(() => Assembly.Load("JALRINOR.PMCNCShell").EntryPoint.Invoke(null, new object[] { args })).ToArray();
@@ -107,34 +95,34 @@ namespace JALRINOR.Tests
         }
 
         [DllImport("libc")] static extern int chmod(string path, int mode);
-        [DllImport("libc")] static extern uint geteuid();
-        [DllImport("libc")] static extern int seteuid(uint uid);
+        [DllImport("libc")] static extern int capget(int[] header, int[] data);
+        [DllImport("libc")] static extern int capset(int[] header, int[] data);
+
+        /// <summary>Root writes anywhere: this thread drops or takes back CAP_DAC_OVERRIDE.</summary>
+        static void WriteAnywhere(bool allowed)
+        {
+            int[] header = { 0x20080522, 0 };
+            int[] data = new int[6];
+            capget(header, data);
+            data[0] = allowed ? data[0] | 2 : data[0] & ~2;
+            capset(header, data);
+        }
 
         [Fact]
         public void Launcher_InAnUnwritableFolder_ShowsHowToGrantPermission()
         {
-            bool root = geteuid() == 0;
-            string[] shown = InDomain(launcher =>
+            string[] shown;
+            chmod(Run.Bin, Convert.ToInt32("555", 8));
+            WriteAnywhere(false);
+            try
             {
-                launcher.Open();
-                chmod(Run.Bin, Convert.ToInt32("555", 8));
-                if (root)
-                {
-                    seteuid(65534); // root writes anywhere; the folder is unwritable for another user
-                }
-                try
-                {
-                    return launcher.Launch(new[] { "a" });
-                }
-                finally
-                {
-                    if (root)
-                    {
-                        seteuid(0);
-                    }
-                    chmod(Run.Bin, Convert.ToInt32("755", 8));
-                }
-            });
+                shown = Launch("a");
+            }
+            finally
+            {
+                WriteAnywhere(true);
+                chmod(Run.Bin, Convert.ToInt32("755", 8));
+            }
 
             Assert.Contains(shown, m => m.Contains("加载菜单失败,因为安装目录没权限"));
             Assert.Equal("FormImage:安装目录添加权限方法", shown.Last());

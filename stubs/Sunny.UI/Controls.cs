@@ -52,10 +52,17 @@ namespace Sunny.UI
             FormBorderStyle = FormBorderStyle.None;
         }
 
+        private bool shown;
+
         protected override void OnVisibleChanged(EventArgs e)
         {
             base.OnVisibleChanged(e);
-            EventHandler handler = Visible ? Initialize : Finalize;
+            if (Visible == shown)
+            {
+                return;
+            }
+            shown = Visible;
+            EventHandler handler = shown ? Initialize : Finalize;
             if (handler != null)
             {
                 handler(this, EventArgs.Empty);

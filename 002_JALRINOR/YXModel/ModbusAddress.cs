@@ -90,6 +90,7 @@ namespace YXModel
         public const uint Sa_DataType2 = PointTable + 1 * ChannelSize + 150;
         public const uint Sa_StartAddress2 = PointTable + 1 * ChannelSize + 300;
         public const uint Sa_Number2 = PointTable + 1 * ChannelSize + 450;
+        public const uint Sa_ReadType2 = PointTable + 1 * ChannelSize + 600;
         public const uint Sa_CollectTime2 = PointTable + 1 * ChannelSize + 750;
         public const uint Sa_UPType2 = PointTable + 1 * ChannelSize + 900;
         public const uint Sa_TagName2 = PointTable + 1 * ChannelSize + 1050;
@@ -97,6 +98,7 @@ namespace YXModel
         public const uint Sa_DataType3 = PointTable + 2 * ChannelSize + 150;
         public const uint Sa_StartAddress3 = PointTable + 2 * ChannelSize + 300;
         public const uint Sa_Number3 = PointTable + 2 * ChannelSize + 450;
+        public const uint Sa_ReadType3 = PointTable + 2 * ChannelSize + 600;
         public const uint Sa_CollectTime3 = PointTable + 2 * ChannelSize + 750;
         public const uint Sa_UPType3 = PointTable + 2 * ChannelSize + 900;
         public const uint Sa_TagName3 = PointTable + 2 * ChannelSize + 1050;
@@ -112,6 +114,7 @@ namespace YXModel
         public const uint Sa_DataType5 = PointTable + 4 * ChannelSize + 150;
         public const uint Sa_StartAddress5 = PointTable + 4 * ChannelSize + 300;
         public const uint Sa_Number5 = PointTable + 4 * ChannelSize + 450;
+        public const uint Sa_ReadType5 = PointTable + 4 * ChannelSize + 600;
         public const uint Sa_CollectTime5 = PointTable + 4 * ChannelSize + 750;
         public const uint Sa_UPType5 = PointTable + 4 * ChannelSize + 900;
         public const uint Sa_TagName5 = PointTable + 4 * ChannelSize + 1050;
@@ -119,6 +122,7 @@ namespace YXModel
         public const uint Sa_DataType6 = PointTable + 5 * ChannelSize + 150;
         public const uint Sa_StartAddress6 = PointTable + 5 * ChannelSize + 300;
         public const uint Sa_Number6 = PointTable + 5 * ChannelSize + 450;
+        public const uint Sa_ReadType6 = PointTable + 5 * ChannelSize + 600;
         public const uint Sa_CollectTime6 = PointTable + 5 * ChannelSize + 750;
         public const uint Sa_UPType6 = PointTable + 5 * ChannelSize + 900;
         public const uint Sa_TagName6 = PointTable + 5 * ChannelSize + 1050;
@@ -126,6 +130,7 @@ namespace YXModel
         public const uint Sa_DataType7 = PointTable + 6 * ChannelSize + 150;
         public const uint Sa_StartAddress7 = PointTable + 6 * ChannelSize + 300;
         public const uint Sa_Number7 = PointTable + 6 * ChannelSize + 450;
+        public const uint Sa_ReadType7 = PointTable + 6 * ChannelSize + 600;
         public const uint Sa_CollectTime7 = PointTable + 6 * ChannelSize + 750;
         public const uint Sa_UPType7 = PointTable + 6 * ChannelSize + 900;
         public const uint Sa_TagName7 = PointTable + 6 * ChannelSize + 1050;
@@ -133,6 +138,7 @@ namespace YXModel
         public const uint Sa_DataType8 = PointTable + 7 * ChannelSize + 150;
         public const uint Sa_StartAddress8 = PointTable + 7 * ChannelSize + 300;
         public const uint Sa_Number8 = PointTable + 7 * ChannelSize + 450;
+        public const uint Sa_ReadType8 = PointTable + 7 * ChannelSize + 600;
         public const uint Sa_CollectTime8 = PointTable + 7 * ChannelSize + 750;
         public const uint Sa_UPType8 = PointTable + 7 * ChannelSize + 900;
         public const uint Sa_TagName8 = PointTable + 7 * ChannelSize + 1050;

@@ -499,6 +499,7 @@ namespace JALRINOR
 					sa_DataType = ModbusAddress.Sa_DataType2;
 					sa_StartAddress = ModbusAddress.Sa_StartAddress2;
 					sa_Number = ModbusAddress.Sa_Number2;
+					sa_ReadType = ModbusAddress.Sa_ReadType2;
 					sa_CollectTime = ModbusAddress.Sa_CollectTime2;
 					sa_UPType = ModbusAddress.Sa_UPType2;
 					sa_TagName = ModbusAddress.Sa_TagName2;
@@ -512,6 +513,7 @@ namespace JALRINOR
 						sa_DataType = ModbusAddress.Sa_DataType3;
 						sa_StartAddress = ModbusAddress.Sa_StartAddress3;
 						sa_Number = ModbusAddress.Sa_Number3;
+						sa_ReadType = ModbusAddress.Sa_ReadType3;
 						sa_CollectTime = ModbusAddress.Sa_CollectTime3;
 						sa_UPType = ModbusAddress.Sa_UPType3;
 						sa_TagName = ModbusAddress.Sa_TagName3;
@@ -539,6 +541,7 @@ namespace JALRINOR
 								sa_DataType = ModbusAddress.Sa_DataType5;
 								sa_StartAddress = ModbusAddress.Sa_StartAddress5;
 								sa_Number = ModbusAddress.Sa_Number5;
+								sa_ReadType = ModbusAddress.Sa_ReadType5;
 								sa_CollectTime = ModbusAddress.Sa_CollectTime5;
 								sa_UPType = ModbusAddress.Sa_UPType5;
 								sa_TagName = ModbusAddress.Sa_TagName5;
@@ -552,6 +555,7 @@ namespace JALRINOR
 									sa_DataType = ModbusAddress.Sa_DataType6;
 									sa_StartAddress = ModbusAddress.Sa_StartAddress6;
 									sa_Number = ModbusAddress.Sa_Number6;
+									sa_ReadType = ModbusAddress.Sa_ReadType6;
 									sa_CollectTime = ModbusAddress.Sa_CollectTime6;
 									sa_UPType = ModbusAddress.Sa_UPType6;
 									sa_TagName = ModbusAddress.Sa_TagName6;
@@ -565,6 +569,7 @@ namespace JALRINOR
 										sa_DataType = ModbusAddress.Sa_DataType7;
 										sa_StartAddress = ModbusAddress.Sa_StartAddress7;
 										sa_Number = ModbusAddress.Sa_Number7;
+										sa_ReadType = ModbusAddress.Sa_ReadType7;
 										sa_CollectTime = ModbusAddress.Sa_CollectTime7;
 										sa_UPType = ModbusAddress.Sa_UPType7;
 										sa_TagName = ModbusAddress.Sa_TagName7;
@@ -578,6 +583,7 @@ namespace JALRINOR
 											sa_DataType = ModbusAddress.Sa_DataType8;
 											sa_StartAddress = ModbusAddress.Sa_StartAddress8;
 											sa_Number = ModbusAddress.Sa_Number8;
+											sa_ReadType = ModbusAddress.Sa_ReadType8;
 											sa_CollectTime = ModbusAddress.Sa_CollectTime8;
 											sa_UPType = ModbusAddress.Sa_UPType8;
 											sa_TagName = ModbusAddress.Sa_TagName8;

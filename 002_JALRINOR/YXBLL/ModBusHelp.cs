@@ -37,6 +37,16 @@ namespace YXBLL
         private NetworkStream stream;
         private ushort transaction;
 
+        /// <summary>
+        /// 一问一答不被打断：页面的请求与输入状态的刷新轮流使用连接
+        /// </summary>
+        private readonly object link = new object();
+
+        /// <summary>
+        /// 连接期间约每秒刷新 X0-X7 的状态与输入值
+        /// </summary>
+        private System.Threading.Timer refresh;
+
         public bool ConnectGateWay(string ip, int port)
         {
             UnConnectGateWay();
@@ -53,6 +63,7 @@ namespace YXBLL
                 client = tcp;
                 stream = tcp.GetStream();
                 CommonClass.ReceiveTable.Clear();
+                refresh = new System.Threading.Timer(state => RefreshInputs(), null, 1000, 1000);
                 return true;
             }
             catch (Exception)
@@ -63,11 +74,19 @@ namespace YXBLL
 
         public bool UnConnectGateWay()
         {
-            if (client != null)
+            if (refresh != null)
             {
-                client.Close();
-                client = null;
-                stream = null;
+                refresh.Dispose();
+                refresh = null;
+            }
+            lock (link)
+            {
+                if (client != null)
+                {
+                    client.Close();
+                    client = null;
+                    stream = null;
+                }
             }
             return true;
         }
@@ -169,6 +188,26 @@ namespace YXBLL
             output.Time3 = io[ModbusAddress_C100Net.Y2CollectTime - start].ToString();
             output.DataFIR = io[ModbusAddress_C100Net.DataFIR - start].ToString();
             output.DataFIRTime = io[ModbusAddress_C100Net.DataFIRTime - start].ToString();
+        }
+
+        /// <summary>
+        /// 重读 X0-X7 的状态与输入值到 IOInParaList；不经 ReceiveTable
+        /// </summary>
+        private void RefreshInputs()
+        {
+            try
+            {
+                bool[] inputs = ReadCoils(ModbusAddress_C100Net.X0State, 8);
+                byte[] data = Request(3, Pack(ModbusAddress_C100Net.X0Value, 8));
+                for (int i = 0; i < 8; i++)
+                {
+                    CommonClass.IOInParaList[i].Statu = inputs[i];
+                    CommonClass.IOInParaList[i].Value = (data[1 + 2 * i] << 8 | data[2 + 2 * i]).ToString();
+                }
+            }
+            catch (Exception ex) when (ex is IOException || ex is SocketException || ex is ObjectDisposedException)
+            {
+            }
         }
 
         /// <summary>
@@ -396,6 +435,14 @@ namespace YXBLL
         /// 发送一个请求 (站号 1)，返回应答中功能码之后的数据
         /// </summary>
         private byte[] Request(byte function, byte[] data)
+        {
+            lock (link)
+            {
+                return Exchange(function, data);
+            }
+        }
+
+        private byte[] Exchange(byte function, byte[] data)
         {
             if (stream == null)
             {

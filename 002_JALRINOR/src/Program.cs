@@ -13,6 +13,8 @@ namespace JALRINOR
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // 事件处理中的异常显示其信息，程序继续运行
+            Application.ThreadException += (s, e) => MessageBox.Show(e.Exception.Message, "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Error);
             Application.Run(new MainForm());
         }
     }

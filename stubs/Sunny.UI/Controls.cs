@@ -57,6 +57,24 @@ namespace Sunny.UI
         protected override void OnVisibleChanged(EventArgs e)
         {
             base.OnVisibleChanged(e);
+            ShownOrLeft();
+        }
+
+        /// <summary>
+        /// Mono tells no child that its parent was hidden, as when a tab is left: the page
+        /// follows its parent's visibility as well.
+        /// </summary>
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            if (Parent != null)
+            {
+                Parent.VisibleChanged += (s, args) => ShownOrLeft();
+            }
+        }
+
+        private void ShownOrLeft()
+        {
             if (Visible == shown)
             {
                 return;
@@ -96,6 +114,19 @@ namespace Sunny.UI
         public ContentAlignment TextAlignment { get; set; }
         public UIStyle Style { get; set; }
         public Rectangle ZoomScaleRect { get; set; }
+
+        /// <summary>
+        /// An Integer box takes only digits from the keyboard, a Double box digits and one point.
+        /// </summary>
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            base.OnKeyPress(e);
+            if (Type != UIEditType.String && !char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar)
+                && !(Type == UIEditType.Double && e.KeyChar == '.' && !Text.Contains(".")))
+            {
+                e.Handled = true;
+            }
+        }
     }
 
     public class UIIPTextBox : TextBox
@@ -154,6 +185,13 @@ namespace Sunny.UI
         }
 
         public int GroupIndex { get; set; }
+
+        /// <summary>
+        /// SunnyUI draws its circle inside the left padding; here the Windows Forms glyph takes
+        /// that place, so the padding is not applied and the caption keeps its room.
+        /// </summary>
+        public new Padding Padding { get; set; }
+
         public UIStyle Style { get; set; }
         public Rectangle ZoomScaleRect { get; set; }
 
@@ -196,6 +234,11 @@ namespace Sunny.UI
 
     public class UICheckBox : CheckBox
     {
+        /// <summary>
+        /// As for UIRadioButton, the box takes the place of the left padding.
+        /// </summary>
+        public new Padding Padding { get; set; }
+
         public UIStyle Style { get; set; }
         public Rectangle ZoomScaleRect { get; set; }
     }

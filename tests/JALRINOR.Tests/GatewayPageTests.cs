@@ -129,6 +129,24 @@ namespace JALRINOR.Tests
         }
 
         [Fact]
+        public void Tabs_SaveThePageLeftAndReloadThePageShownAgain()
+        {
+            using (var window = new GatewayWindow(device))
+            {
+                window.Show<Form3_SerialporB100Net>();
+                string time = CommonClass.serialPortInfo.SerialOutTime == "301" ? "302" : "301";
+                window.Find<TextBox>("SerialOutTime").Text = time;
+
+                Assert.Equal(new[] { "write registers 0x0100 = " + time }, device.Writes(() => window.Show<Form1_GatewayB100Net>()));
+
+                ModBusHelp.ModBusInstance.WriteDataInfo(ModbusAddress.SerialOutTime, "77");
+                ModBusHelp.ModBusInstance.InitDataInfo();
+                window.Show<Form3_SerialporB100Net>();
+                Assert.Equal("77", window.Find<TextBox>("SerialOutTime").Text);
+            }
+        }
+
+        [Fact]
         public void SerialPageB220_SavesTheSecondPortThenSubmits()
         {
             using (var window = new GatewayWindow(device))
@@ -175,11 +193,14 @@ namespace JALRINOR.Tests
                 window.Show<Form4_Pointtable7>(4);
                 var grid = window.Find<DataGridView>("uiDataGridView1");
                 ModBusHelp.ModBusInstance.WriteDataInfo(ModbusAddress.Sa_TagName2, "新值,1");
+                ModBusHelp.ModBusInstance.WriteDataInfo(ModbusAddress.Sa_ReadType2, "1,1");
 
                 window.Click("uiButton2");
                 Assert.Equal("新值", grid["TagName", 1].Value);
 
-                Assert.NotEmpty(device.Writes(() => window.Click("uiButton3", form => DialogResult.Yes)));
+                string[] cleared = device.Writes(() => window.Click("uiButton3", form => DialogResult.Yes));
+                Assert.Contains("write registers 0x" + (ModbusAddress.Sa_ReadType2 + 1).ToString("X4") + " = 0", cleared);
+                Assert.All(cleared, w => Assert.InRange(System.Convert.ToUInt32(w.Substring(18, 4), 16), ModbusAddress.Sa_ElementName2, ModbusAddress.Sa_ElementName3 - 1));
                 Assert.Equal("", grid["TagName", 1].Value);
                 Assert.Equal("3", grid["CollectTime", 1].Value);
                 Assert.Empty(device.Writes(() => window.Click("uiButton3", form => DialogResult.Yes)));
@@ -237,9 +258,13 @@ namespace JALRINOR.Tests
             {
                 window.Show<Form_ParaC100Net>();
                 var grid = window.Find<DataGridView>("uiDataGridView1");
-                CommonClass.IOInParaList[5].Statu = !CommonClass.IOInParaList[5].Statu;
-                GatewayWindow.Wait(1200);
-                Assert.Equal(CommonClass.IOInParaList[5].Statu ? "正常" : "亮", grid["DStatus", 5].Value);
+                bool state = !CommonClass.IOInParaList[5].Statu;
+                var other = new ModBusHelp(); // another client of the device changes X5's state
+                other.ConnectGateWay("127.0.0.1", device.Port);
+                other.WriteDataInfo(ModbusAddress_C100Net.X0State + 5, state);
+                other.UnConnectGateWay();
+                GatewayWindow.Wait(2500);
+                Assert.Equal(state ? "正常" : "亮", grid["DStatus", 5].Value);
 
                 string modul = CommonClass.IOInParaList[2].Modul == "1" ? "2" : "1";
                 grid["Modul", 2].Value = modul;

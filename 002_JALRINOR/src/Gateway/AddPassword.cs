@@ -1,5 +1,6 @@
 using System.Configuration;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace JALRINOR.Gateway
@@ -16,12 +17,13 @@ namespace JALRINOR.Gateway
             Text = "升级密码";
             FormBorderStyle = FormBorderStyle.FixedDialog;
             StartPosition = FormStartPosition.CenterParent;
+            Owner = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.TopLevel);
             MaximizeBox = false;
             MinimizeBox = false;
             ClientSize = new Size(300, 120);
             Font = new Font("新宋体", 10f);
-            Button ok = new Button { Text = "确定", Location = new Point(110, 80) };
-            Button cancel = new Button { Text = "取消", Location = new Point(200, 80), DialogResult = DialogResult.Cancel };
+            Button ok = new Button { Text = "确定", Location = new Point(110, 80), AutoSize = true };
+            Button cancel = new Button { Text = "取消", Location = new Point(200, 80), AutoSize = true, DialogResult = DialogResult.Cancel };
             ok.Click += (s, e) =>
             {
                 DialogResult = password.Text == ConfigurationManager.AppSettings["UpdatePassword"] ? DialogResult.OK : DialogResult.Cancel;

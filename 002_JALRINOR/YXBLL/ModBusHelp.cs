@@ -198,11 +198,11 @@ namespace YXBLL
             try
             {
                 bool[] inputs = ReadCoils(ModbusAddress_C100Net.X0State, 8);
-                byte[] data = Request(3, Pack(ModbusAddress_C100Net.X0Value, 8));
+                ushort[] values = ReadRegisters(ModbusAddress_C100Net.X0Value, 8);
                 for (int i = 0; i < 8; i++)
                 {
                     CommonClass.IOInParaList[i].Statu = inputs[i];
-                    CommonClass.IOInParaList[i].Value = (data[1 + 2 * i] << 8 | data[2 + 2 * i]).ToString();
+                    CommonClass.IOInParaList[i].Value = values[i].ToString();
                 }
             }
             catch (Exception ex) when (ex is IOException || ex is SocketException || ex is ObjectDisposedException)
@@ -251,13 +251,18 @@ namespace YXBLL
                 ushort[] registers;
                 if (!CommonClass.ReceiveTable.TryGetValue(chunk, out registers) || registers.Length != length)
                 {
-                    byte[] data = Request(3, Pack(chunk, length));
-                    registers = Enumerable.Range(0, length).Select(i => (ushort)(data[1 + 2 * i] << 8 | data[2 + 2 * i])).ToArray();
+                    registers = ReadRegisters(chunk, length);
                     CommonClass.ReceiveTable[chunk] = registers;
                 }
                 result.AddRange(registers);
             }
             return result.ToArray();
+        }
+
+        private ushort[] ReadRegisters(uint start, ushort count)
+        {
+            byte[] data = Request(3, Pack(start, count));
+            return Enumerable.Range(0, count).Select(i => (ushort)(data[1 + 2 * i] << 8 | data[2 + 2 * i])).ToArray();
         }
 
         private bool[] ReadCoils(uint start, int count)

@@ -301,10 +301,8 @@ namespace JALRINOR.CADInstall
             RegistryKey regKey = Registry.CurrentUser.OpenSubKey(regAuthSubPath, true);
             if (regKey == null)
             {
-                // If the key had to be created, the method returns without writing the path. The
-                // path is only added on a later call, once the key exists.
+                // A missing key is created, and the path is written to it below.
                 regKey = Registry.CurrentUser.CreateSubKey(regAuthSubPath);
-                return;
             }
 
             List<string> sarr = (regKey.GetValue(RegAuthKey) + string.Empty).ToUpper().Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries).ToList();
@@ -338,7 +336,6 @@ namespace JALRINOR.CADInstall
             if (regKey == null)
             {
                 regKey = Registry.CurrentUser.CreateSubKey(regBinSubPath);
-                return;
             }
             List<string> sarr = (regKey.GetValue(RegBinKey) + string.Empty).ToUpper().Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries).ToList();
             sarr.RemoveAll(temp => { return temp.ToUpper().Contains(matchPrefix.ToUpper()); });
@@ -545,10 +542,11 @@ namespace JALRINOR.CADInstall
 
                 // AcadLocation is looked up in the native HKLM view first, then under Wow6432Node.
                 // If neither is found, cadlocationFile stays empty and an empty LOADER is written.
-                RegistryKey key = Registry.LocalMachine.OpenSubKey(regCurrRoot, true);
+                RegistryKey key = Registry.LocalMachine.OpenSubKey(regCurrRoot, false);
                 if (key != null)
                 {
-                    cadlocationFile = Path.Combine(key.GetValue(RegACADLocationKey) + string.Empty, "appload.arx");
+                    if (!string.IsNullOrEmpty(key.GetValue(RegACADLocationKey) + string.Empty))
+                        cadlocationFile = Path.Combine(key.GetValue(RegACADLocationKey) + string.Empty, "appload.arx");
                     key.Close();
                 }
 
@@ -559,36 +557,45 @@ namespace JALRINOR.CADInstall
                     // "Software\Wow6432Node\Autodesk\...".
                     keySplits.Insert(1, "Wow6432Node");
                     string fKey = string.Join("\\", keySplits.ToArray());
-                    key = Registry.LocalMachine.OpenSubKey(fKey, true);
+                    key = Registry.LocalMachine.OpenSubKey(fKey, false);
                     if (key != null)
                     {
-                        cadlocationFile = Path.Combine(key.GetValue(RegACADLocationKey) + string.Empty, "appload.arx");
+                        if (!string.IsNullOrEmpty(key.GetValue(RegACADLocationKey) + string.Empty))
+                            cadlocationFile = Path.Combine(key.GetValue(RegACADLocationKey) + string.Empty, "appload.arx");
                         key.Close();
                     }
                 }
 
-                RegistryKey regKey = Registry.LocalMachine.OpenSubKey(regInitModulePath, true);
-                if (regKey == null)
+                RegistryKey regKey = null;
+                try
                 {
-                    regKey = Registry.LocalMachine.CreateSubKey(regInitModulePath);
-                }
-                if (regKey != null)
-                {
-                    // LOADER is set only when it is empty, so an existing loader path is never
-                    // overwritten.
-                    regKey.SetValue("LOADCTRLS", 15);
-                    if (string.IsNullOrEmpty(regKey.GetValue(RegAppLoaderKey) + string.Empty))
+                    regKey = Registry.LocalMachine.OpenSubKey(regInitModulePath, true);
+                    if (regKey == null)
                     {
-                        regKey.SetValue(RegAppLoaderKey, cadlocationFile);
+                        regKey = Registry.LocalMachine.CreateSubKey(regInitModulePath);
                     }
-                    regKey.Close();
+                    if (regKey != null)
+                    {
+                        // LOADER is set only when it is empty, so an existing loader path is never
+                        // overwritten.
+                        regKey.SetValue("LOADCTRLS", 15);
+                        if (string.IsNullOrEmpty(regKey.GetValue(RegAppLoaderKey) + string.Empty))
+                        {
+                            regKey.SetValue(RegAppLoaderKey, cadlocationFile);
+                        }
+                        regKey.Close();
+                    }
+                }
+                catch (Exception ex)
+                {
+                    SimpleLogger.WriteInfo("InitAutoCADLoadModule", "HKLM", SimpleLogger.LoggerLevel.Error, ex);
                 }
 
 
 
 
-                // The same setup is repeated under HKCU. Writing to HKLM needs admin rights, and
-                // any failure there jumps to the empty catch, which skips this part too.
+                // The same setup is repeated under HKCU. Writing to HKLM needs admin rights; a
+                // failure there is logged above and this part still runs.
                 regKey = Registry.CurrentUser.OpenSubKey(regInitModulePath, true);
                 if (regKey == null)
                 {

@@ -148,6 +148,28 @@ namespace JALRINOR.Tests
         }
 
         [Fact]
+        public void Install_WithoutMachineRightsOrProfileKeys_StillRegistersForTheUser()
+        {
+            AutoCADProfile.Program.Seed(Releases + "\\R24.0");
+            Registry.CurrentUser.DeleteSubKeyTree(Profile("R24.0") + "\\Variables");
+            Registry.CurrentUser.DeleteSubKeyTree(Profile("R24.0") + "\\General");
+            // HKLM reads find nothing and writes throw, as for a user without admin rights.
+            string machine = Path.Combine(Path.GetTempPath(), "hklm-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(machine, "LocalMachine"));
+            File.WriteAllText(Path.Combine(machine, "LocalMachine", "software"), "");
+
+            Run.Mono("JALRINOR.CADTools.exe", "install rights.txt", "MONO_REGISTRY_PATH=" + machine);
+            Directory.Delete(machine, true);
+
+            Assert.Equal(Bin, Value(Profile("R24.0") + "\\Variables", "TRUSTEDPATHS"));
+            Assert.Equal(Bin.ToLower(), Value(Profile("R24.0") + "\\General", "ACAD"));
+            using (RegistryKey loader = Registry.CurrentUser.OpenSubKey(Releases + "\\R24.0\\" + AutoCADProfile.Program.CurVer + "\\Applications\\AcadAppload"))
+            {
+                Assert.Equal(15, loader.GetValue("LOADCTRLS"));
+            }
+        }
+
+        [Fact]
         public void Install_SkipsReleasesThatAreNotInstalled()
         {
             AutoCADProfile.Program.Seed(Releases + "\\R24.0");

@@ -43,8 +43,8 @@ namespace JALRINOR.UGVerify
                     string dngVersions = collection["DngVersions"]?.Value;
                     string dngMaxVersions = collection["DngMaxVersions"]?.Value;
                   
-                    // Parsed with the current culture's number format.
-                    NetVersions = Double.Parse(netVersions);
+                    // The file writes the version with a decimal point, whatever the culture.
+                    NetVersions = Double.Parse(netVersions, System.Globalization.CultureInfo.InvariantCulture);
                     Dng = mesDng;
                     DngVersions = dngVersions;
                     DngMaxVersions = dngMaxVersions;

@@ -82,6 +82,13 @@ namespace JALRINOR.UGVerify
                             Byte[] fileBytes = new Byte[filestream.Length];
                             filestream.Read(fileBytes, 0, Convert.ToInt32(filestream.Length));
                             filestream.Close();
+                            // A file that already reads as UTF-8 was converted on an earlier run.
+                            try
+                            {
+                                new UTF8Encoding(false, true).GetString(fileBytes);
+                                continue;
+                            }
+                            catch (ArgumentException) { }
                             File.Delete(file);
                             // Bytes are decoded with the system ANSI code page and written back as
                             // UTF-8 without a BOM.
@@ -108,9 +115,9 @@ namespace JALRINOR.UGVerify
         /// <returns></returns>
         static bool OpenDirectory(string directory, bool isMessage = true)
         {
+            bool result = false;
             try
             {
-                bool result = false;
 
                 //如果不是空目录，且存在这个文件夹
                 if (!string.IsNullOrEmpty(directory) && Directory.Exists(directory))
@@ -134,7 +141,7 @@ namespace JALRINOR.UGVerify
             {
             }
 
-            return false;
+            return result;
         }
     }
 

@@ -168,6 +168,9 @@ namespace JALRINOR.Tests
                 key.SetValue("Release", 528040); // 4.8
             }
             Assert.Empty(Launch());
+
+            Environment.SetEnvironmentVariable("LC_ALL", "de_DE"); // a decimal comma
+            Assert.Empty(Launch());
         }
     }
 }

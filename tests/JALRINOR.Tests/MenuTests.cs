@@ -32,6 +32,7 @@ namespace JALRINOR.Tests
             string[] folders = Folders();
 
             Convert("1", "8", folders);
+            Convert("1", "8", folders); // a later start finds them converted
 
             Assert.Equal(Encoding.UTF8.GetBytes("菜单"), File.ReadAllBytes(Path.Combine(folders[0], "sub", "a.men")));
             Assert.Equal(Encoding.UTF8.GetBytes("工具条"), File.ReadAllBytes(Path.Combine(folders[0], "b.tbr")));

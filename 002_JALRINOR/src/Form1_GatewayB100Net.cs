@@ -252,8 +252,8 @@ namespace JALRINOR
       if (((UIButton)sender).Text == "连接网关")
       {
         string str = this.uiipTextBox1.Text;
-        int port = Convert.ToInt32(this.uiPort.Text);
-        if (!YXBLL.ModBusHelp.ModBusInstance.ConnectGateWay(str, port))
+        int port;
+        if (!int.TryParse(this.uiPort.Text, out port) || !YXBLL.ModBusHelp.ModBusInstance.ConnectGateWay(str, port))
         {
           MessageBox.Show("连接失败", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }

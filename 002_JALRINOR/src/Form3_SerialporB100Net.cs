@@ -217,19 +217,19 @@ namespace JALRINOR
             }
             #endregion
             #region 编码格式
-            // Compares an int index with a uint. Both are widened to long, so an index of -1
-            // (nothing selected) never equals a stored value, and "-1" gets written.
-            if (Encoding16.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.Encoding16))
+            // Compares an int index with a uint. A box with nothing selected (index -1) is
+            // skipped, so "-1" never reaches the cache or the device.
+            if (Encoding16.SelectedIndex >= 0 && Encoding16.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.Encoding16))
             {
                 YXModel.CommonClass.serialPortInfo.Encoding16 = Encoding16.SelectedIndex.ToString();
                 YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.Encoding16, Encoding16.SelectedIndex.ToString());
             }
-            if (Encoding32.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.Encoding32))
+            if (Encoding32.SelectedIndex >= 0 && Encoding32.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.Encoding32))
             {
                 YXModel.CommonClass.serialPortInfo.Encoding32 = Encoding32.SelectedIndex.ToString();
                 YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.Encoding32, Encoding32.SelectedIndex.ToString());
             }
-            if (Encoding32f.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.Encoding32f))
+            if (Encoding32f.SelectedIndex >= 0 && Encoding32f.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.Encoding32f))
             {
                 YXModel.CommonClass.serialPortInfo.Encoding32f = Encoding32f.SelectedIndex.ToString();
                 YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.Encoding32f, Encoding32f.SelectedIndex.ToString());
@@ -240,44 +240,44 @@ namespace JALRINOR
             #region 协议选择
             // This region compares strings rather than numbers. For example, a cached "0" and a
             // selected index 0 ("0") count as equal, while "00" would not.
-            if (YXModel.CommonClass.serialPortInfo.ComPort1 != ComPort1.SelectedIndex.ToString())
+            if (ComPort1.SelectedIndex >= 0 && YXModel.CommonClass.serialPortInfo.ComPort1 != ComPort1.SelectedIndex.ToString())
             {
                 YXModel.CommonClass.serialPortInfo.ComPort1 = ComPort1.SelectedIndex.ToString();
                 YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.ComPort1, ComPort1.SelectedIndex.ToString());
             }
-            if (YXModel.CommonClass.serialPortInfo.ComType1 != ComType1.SelectedIndex.ToString())
+            if (ComType1.SelectedIndex >= 0 && YXModel.CommonClass.serialPortInfo.ComType1 != ComType1.SelectedIndex.ToString())
             {
                 YXModel.CommonClass.serialPortInfo.ComType1 = ComType1.SelectedIndex.ToString();
                 // Each protocol type goes to its own ModbusAddress member, ComType11 to ComType44.
                 // These are not the members named like the cache fields.
                 YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.ComType11, ComType1.SelectedIndex.ToString());
             }
-            if (YXModel.CommonClass.serialPortInfo.ComPort2 != ComPort2.SelectedIndex.ToString())
+            if (ComPort2.SelectedIndex >= 0 && YXModel.CommonClass.serialPortInfo.ComPort2 != ComPort2.SelectedIndex.ToString())
             {
                 YXModel.CommonClass.serialPortInfo.ComPort2 = ComPort2.SelectedIndex.ToString();
                 YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.ComPort2, ComPort2.SelectedIndex.ToString());
             }
-            if (YXModel.CommonClass.serialPortInfo.ComType2 != ComType2.SelectedIndex.ToString())
+            if (ComType2.SelectedIndex >= 0 && YXModel.CommonClass.serialPortInfo.ComType2 != ComType2.SelectedIndex.ToString())
             {
                 YXModel.CommonClass.serialPortInfo.ComType2 = ComType2.SelectedIndex.ToString();
                 YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.ComType22, ComType2.SelectedIndex.ToString());
             }
-            if (YXModel.CommonClass.serialPortInfo.ComPort3 != ComPort3.SelectedIndex.ToString())
+            if (ComPort3.SelectedIndex >= 0 && YXModel.CommonClass.serialPortInfo.ComPort3 != ComPort3.SelectedIndex.ToString())
             {
                 YXModel.CommonClass.serialPortInfo.ComPort3 = ComPort3.SelectedIndex.ToString();
                 YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.ComPort3, ComPort3.SelectedIndex.ToString());
             }
-            if (YXModel.CommonClass.serialPortInfo.ComType3 != ComType3.SelectedIndex.ToString())
+            if (ComType3.SelectedIndex >= 0 && YXModel.CommonClass.serialPortInfo.ComType3 != ComType3.SelectedIndex.ToString())
             {
                 YXModel.CommonClass.serialPortInfo.ComType3 = ComType3.SelectedIndex.ToString();
                 YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.ComType33, ComType3.SelectedIndex.ToString());
             }
-            if (YXModel.CommonClass.serialPortInfo.ComPort4 != ComPort4.SelectedIndex.ToString())
+            if (ComPort4.SelectedIndex >= 0 && YXModel.CommonClass.serialPortInfo.ComPort4 != ComPort4.SelectedIndex.ToString())
             {
                 YXModel.CommonClass.serialPortInfo.ComPort4 = ComPort4.SelectedIndex.ToString();
                 YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.ComPort4, ComPort4.SelectedIndex.ToString());
             }
-            if (YXModel.CommonClass.serialPortInfo.ComType4 != ComType4.SelectedIndex.ToString())
+            if (ComType4.SelectedIndex >= 0 && YXModel.CommonClass.serialPortInfo.ComType4 != ComType4.SelectedIndex.ToString())
             {
                 YXModel.CommonClass.serialPortInfo.ComType4 = ComType4.SelectedIndex.ToString();
                 YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.ComType44, ComType4.SelectedIndex.ToString());
@@ -298,6 +298,7 @@ namespace JALRINOR
             Sava();
             JALRINOR.Gateway.SaveForm1 child1 = new Gateway.SaveForm1();
             child1.ShowDialog();
+            child1.Dispose();
 
             // Per the message below, the gateway restarts after this command, so all register
             // writes for this page must come before it.
@@ -337,22 +338,22 @@ namespace JALRINOR
         private void uiButton2_Click_1(object sender, EventArgs e)
         {
             //RS485Baud
-            if (RS485Baud.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.RS485Baud))
+            if (RS485Baud.SelectedIndex >= 0 && RS485Baud.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.RS485Baud))
             {
                 YXModel.CommonClass.serialPortInfo.RS485Baud = RS485Baud.SelectedIndex.ToString();
                 YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.RS485Baud, RS485Baud.SelectedIndex.ToString());
             }
-            if (RS485Bit.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.RS485Bit))
+            if (RS485Bit.SelectedIndex >= 0 && RS485Bit.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.RS485Bit))
             {
                 YXModel.CommonClass.serialPortInfo.RS485Bit = RS485Bit.SelectedIndex.ToString();
                 YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.RS485Bit, RS485Bit.SelectedIndex.ToString());
             }
-            if (RS485Data.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.RS485Data))
+            if (RS485Data.SelectedIndex >= 0 && RS485Data.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.RS485Data))
             {
                 YXModel.CommonClass.serialPortInfo.RS485Data = RS485Data.SelectedIndex.ToString();
                 YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.RS485Data, RS485Data.SelectedIndex.ToString());
             }
-            if (RS485Stop.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.RS485Stop))
+            if (RS485Stop.SelectedIndex >= 0 && RS485Stop.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.RS485Stop))
             {
                 YXModel.CommonClass.serialPortInfo.RS485Stop = RS485Stop.SelectedIndex.ToString();
                 YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.RS485Stop, RS485Stop.SelectedIndex.ToString());
@@ -367,22 +368,22 @@ namespace JALRINOR
         private void uiButton3_Click_1(object sender, EventArgs e)
         {
             //RS232
-            if (RS232Baud.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.RS485Baud2))
+            if (RS232Baud.SelectedIndex >= 0 && RS232Baud.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.RS485Baud2))
             {
                 YXModel.CommonClass.serialPortInfo.RS485Baud2 = RS232Baud.SelectedIndex.ToString();
                 YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.RS485Baud2, RS232Baud.SelectedIndex.ToString());
             }
-            if (RS232Bit.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.RS485Bit2))
+            if (RS232Bit.SelectedIndex >= 0 && RS232Bit.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.RS485Bit2))
             {
                 YXModel.CommonClass.serialPortInfo.RS485Bit2 = RS232Bit.SelectedIndex.ToString();
                 YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.RS485Bit2, RS232Bit.SelectedIndex.ToString());
             }
-            if (RS232Data.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.RS485Data2))
+            if (RS232Data.SelectedIndex >= 0 && RS232Data.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.RS485Data2))
             {
                 YXModel.CommonClass.serialPortInfo.RS485Data2 = RS232Data.SelectedIndex.ToString();
                 YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.RS485Data2, RS232Data.SelectedIndex.ToString());
             }
-            if (RS232Stop.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.RS485Stop2))
+            if (RS232Stop.SelectedIndex >= 0 && RS232Stop.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.RS485Stop2))
             {
                 YXModel.CommonClass.serialPortInfo.RS485Stop2 = RS232Stop.SelectedIndex.ToString();
                 YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.RS485Stop2, RS232Stop.SelectedIndex.ToString());
@@ -396,22 +397,22 @@ namespace JALRINOR
         /// </summary>
         private void uiButton4_Click(object sender, EventArgs e)
         {
-            if (RS422Baud.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.RS485Baud3))
+            if (RS422Baud.SelectedIndex >= 0 && RS422Baud.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.RS485Baud3))
             {
                 YXModel.CommonClass.serialPortInfo.RS485Baud3 = RS422Baud.SelectedIndex.ToString();
                 YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.RS485Baud3, RS422Baud.SelectedIndex.ToString());
             }
-            if (RS422Bit.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.RS485Bit3))
+            if (RS422Bit.SelectedIndex >= 0 && RS422Bit.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.RS485Bit3))
             {
                 YXModel.CommonClass.serialPortInfo.RS485Bit3 = RS422Bit.SelectedIndex.ToString();
                 YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.RS485Bit3, RS422Bit.SelectedIndex.ToString());
             }
-            if (RS422Data.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.RS485Data3))
+            if (RS422Data.SelectedIndex >= 0 && RS422Data.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.RS485Data3))
             {
                 YXModel.CommonClass.serialPortInfo.RS485Data3 = RS422Data.SelectedIndex.ToString();
                 YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.RS485Data3, RS422Data.SelectedIndex.ToString());
             }
-            if (RS422Stop.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.RS485Stop3))
+            if (RS422Stop.SelectedIndex >= 0 && RS422Stop.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.RS485Stop3))
             {
                 YXModel.CommonClass.serialPortInfo.RS485Stop3 = RS422Stop.SelectedIndex.ToString();
                 YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.RS485Stop3, RS422Stop.SelectedIndex.ToString());
@@ -425,22 +426,22 @@ namespace JALRINOR
         /// </summary>
         private void uiButton5_Click(object sender, EventArgs e)
         {
-            if (RS485Baud4.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.RS485Baud4))
+            if (RS485Baud4.SelectedIndex >= 0 && RS485Baud4.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.RS485Baud4))
             {
                 YXModel.CommonClass.serialPortInfo.RS485Baud4 = RS485Baud4.SelectedIndex.ToString();
                 YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.RS485Baud4, RS485Baud4.SelectedIndex.ToString());
             }
-            if (RS485Bit4.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.RS485Bit4))
+            if (RS485Bit4.SelectedIndex >= 0 && RS485Bit4.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.RS485Bit4))
             {
                 YXModel.CommonClass.serialPortInfo.RS485Bit4 = RS485Bit4.SelectedIndex.ToString();
                 YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.RS485Bit4, RS485Bit4.SelectedIndex.ToString());
             }
-            if (RS485Data4.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.RS485Data4))
+            if (RS485Data4.SelectedIndex >= 0 && RS485Data4.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.RS485Data4))
             {
                 YXModel.CommonClass.serialPortInfo.RS485Data4 = RS485Data4.SelectedIndex.ToString();
                 YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.RS485Data4, RS485Data4.SelectedIndex.ToString());
             }
-            if (RS485Stop4.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.RS485Stop4))
+            if (RS485Stop4.SelectedIndex >= 0 && RS485Stop4.SelectedIndex != Convert.ToUInt32(YXModel.CommonClass.serialPortInfo.RS485Stop4))
             {
                 YXModel.CommonClass.serialPortInfo.RS485Stop4 = RS485Stop4.SelectedIndex.ToString();
                 YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.RS485Stop4, RS485Stop4.SelectedIndex.ToString());

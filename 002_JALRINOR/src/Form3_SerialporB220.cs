@@ -206,46 +206,46 @@ namespace JALRINOR
             }
             // The selected index is sent, not the item text. For example, Encoding32 "4321" is
             // sent as "3".
-            if (Encoding16.SelectedIndex != Convert.ToUInt32(CommonClass.serialPortInfo.Encoding16))
+            if (Encoding16.SelectedIndex >= 0 && Encoding16.SelectedIndex != Convert.ToUInt32(CommonClass.serialPortInfo.Encoding16))
             {
 
                 CommonClass.serialPortInfo.Encoding16 = Encoding16.SelectedIndex.ToString();
                 ModBusHelp.ModBusInstance.WriteDataInfo(ModbusAddress.Encoding16, Encoding16.SelectedIndex.ToString());
             }
 
-            if (Encoding32.SelectedIndex != Convert.ToUInt32(CommonClass.serialPortInfo.Encoding32))
+            if (Encoding32.SelectedIndex >= 0 && Encoding32.SelectedIndex != Convert.ToUInt32(CommonClass.serialPortInfo.Encoding32))
             {
 
                 CommonClass.serialPortInfo.Encoding32 = Encoding32.SelectedIndex.ToString();
                 ModBusHelp.ModBusInstance.WriteDataInfo(ModbusAddress.Encoding32, Encoding32.SelectedIndex.ToString());
 
             }
-            if (Encoding32f.SelectedIndex != Convert.ToUInt32(CommonClass.serialPortInfo.Encoding32f))
+            if (Encoding32f.SelectedIndex >= 0 && Encoding32f.SelectedIndex != Convert.ToUInt32(CommonClass.serialPortInfo.Encoding32f))
             {
                 CommonClass.serialPortInfo.Encoding32f = Encoding32f.SelectedIndex.ToString();
                 ModBusHelp.ModBusInstance.WriteDataInfo(ModbusAddress.Encoding32f, Encoding32f.SelectedIndex.ToString());
 
             }
-            if (CommonClass.serialPortInfo.ComPort1 != ComPort1.SelectedIndex.ToString())
+            if (ComPort1.SelectedIndex >= 0 && CommonClass.serialPortInfo.ComPort1 != ComPort1.SelectedIndex.ToString())
             {
                 CommonClass.serialPortInfo.ComPort1 = ComPort1.SelectedIndex.ToString();
                 ModBusHelp.ModBusInstance.WriteDataInfo(ModbusAddress.ComPort1, ComPort1.SelectedIndex.ToString());
 
             }
-            if (CommonClass.serialPortInfo.ComType1 != ComType1.SelectedIndex.ToString())
+            if (ComType1.SelectedIndex >= 0 && CommonClass.serialPortInfo.ComType1 != ComType1.SelectedIndex.ToString())
             {
                 CommonClass.serialPortInfo.ComType1 = ComType1.SelectedIndex.ToString();
                 // The value is the index in the list from GetStationTypeList, not its Value
                 // member.
                 ModBusHelp.ModBusInstance.WriteDataInfo(ModbusAddress.ComType11, ComType1.SelectedIndex.ToString());
             }
-            if (CommonClass.serialPortInfo.ComPort2 != ComPort2.SelectedIndex.ToString())
+            if (ComPort2.SelectedIndex >= 0 && CommonClass.serialPortInfo.ComPort2 != ComPort2.SelectedIndex.ToString())
             {
                 CommonClass.serialPortInfo.ComPort2 = ComPort2.SelectedIndex.ToString();
                 ModBusHelp.ModBusInstance.WriteDataInfo(ModbusAddress.ComPort2, ComPort2.SelectedIndex.ToString());
 
             }
-            if (CommonClass.serialPortInfo.ComType2 != ComType2.SelectedIndex.ToString())
+            if (ComType2.SelectedIndex >= 0 && CommonClass.serialPortInfo.ComType2 != ComType2.SelectedIndex.ToString())
             {
                 CommonClass.serialPortInfo.ComType2 = ComType2.SelectedIndex.ToString();
                 ModBusHelp.ModBusInstance.WriteDataInfo(ModbusAddress.ComType22, ComType2.SelectedIndex.ToString());
@@ -261,6 +261,7 @@ namespace JALRINOR
             // ShowDialog blocks, so the submit command goes out only after SaveForm1 closes. Its
             // result is not checked.
             saveForm.ShowDialog();
+            saveForm.Dispose();
             ModBusHelp.ModBusInstance.SubmitOrderB100(0x8012);
             // The receive table is emptied only after the submit command has been sent.
             CommonClass.ReceiveTable.Clear();
@@ -287,25 +288,25 @@ namespace JALRINOR
         /// </summary>
         private void uiButton2_Click_1(object sender, EventArgs e)
         {
-            if (RS485Baud.SelectedIndex != Convert.ToUInt32(CommonClass.serialPortInfo.RS485Baud))
+            if (RS485Baud.SelectedIndex >= 0 && RS485Baud.SelectedIndex != Convert.ToUInt32(CommonClass.serialPortInfo.RS485Baud))
             {
                 CommonClass.serialPortInfo.RS485Baud = RS485Baud.SelectedIndex.ToString();
                 ModBusHelp.ModBusInstance.WriteDataInfo(ModbusAddress.RS485Baud, RS485Baud.SelectedIndex.ToString());
 
             }
-            if (RS485Bit.SelectedIndex != Convert.ToUInt32(CommonClass.serialPortInfo.RS485Bit))
+            if (RS485Bit.SelectedIndex >= 0 && RS485Bit.SelectedIndex != Convert.ToUInt32(CommonClass.serialPortInfo.RS485Bit))
             {
                 CommonClass.serialPortInfo.RS485Bit = RS485Bit.SelectedIndex.ToString();
                 ModBusHelp.ModBusInstance.WriteDataInfo(ModbusAddress.RS485Bit, RS485Bit.SelectedIndex.ToString());
 
             }
-            if (RS485Data.SelectedIndex != Convert.ToUInt32(CommonClass.serialPortInfo.RS485Data))
+            if (RS485Data.SelectedIndex >= 0 && RS485Data.SelectedIndex != Convert.ToUInt32(CommonClass.serialPortInfo.RS485Data))
             {
                 CommonClass.serialPortInfo.RS485Data = RS485Data.SelectedIndex.ToString();
                 ModBusHelp.ModBusInstance.WriteDataInfo(ModbusAddress.RS485Data, RS485Data.SelectedIndex.ToString());
 
             }
-            if (RS485Stop.SelectedIndex != Convert.ToUInt32(CommonClass.serialPortInfo.RS485Stop))
+            if (RS485Stop.SelectedIndex >= 0 && RS485Stop.SelectedIndex != Convert.ToUInt32(CommonClass.serialPortInfo.RS485Stop))
             {
                 CommonClass.serialPortInfo.RS485Stop = RS485Stop.SelectedIndex.ToString();
 
@@ -320,25 +321,25 @@ namespace JALRINOR
 
             // The RS232 controls hold the second RS485 port's settings; they map to the RS485…2
             // cache fields and registers.
-            if (RS232Baud.SelectedIndex != Convert.ToUInt32(CommonClass.serialPortInfo.RS485Baud2))
+            if (RS232Baud.SelectedIndex >= 0 && RS232Baud.SelectedIndex != Convert.ToUInt32(CommonClass.serialPortInfo.RS485Baud2))
             {
                 CommonClass.serialPortInfo.RS485Baud2 = RS232Baud.SelectedIndex.ToString();
                 ModBusHelp.ModBusInstance.WriteDataInfo(ModbusAddress.RS485Baud2, RS232Baud.SelectedIndex.ToString());
 
             }
-            if (RS232Bit.SelectedIndex != Convert.ToUInt32(CommonClass.serialPortInfo.RS485Bit2))
+            if (RS232Bit.SelectedIndex >= 0 && RS232Bit.SelectedIndex != Convert.ToUInt32(CommonClass.serialPortInfo.RS485Bit2))
             {
                 CommonClass.serialPortInfo.RS485Bit2 = RS232Bit.SelectedIndex.ToString();
                 ModBusHelp.ModBusInstance.WriteDataInfo(ModbusAddress.RS485Bit2, RS232Bit.SelectedIndex.ToString());
 
             }
-            if (RS232Data.SelectedIndex != Convert.ToUInt32(CommonClass.serialPortInfo.RS485Data2))
+            if (RS232Data.SelectedIndex >= 0 && RS232Data.SelectedIndex != Convert.ToUInt32(CommonClass.serialPortInfo.RS485Data2))
             {
                 CommonClass.serialPortInfo.RS485Data2 = RS232Data.SelectedIndex.ToString();
                 ModBusHelp.ModBusInstance.WriteDataInfo(ModbusAddress.RS485Data2, RS232Data.SelectedIndex.ToString());
 
             }
-            if (RS232Stop.SelectedIndex != Convert.ToUInt32(CommonClass.serialPortInfo.RS485Stop2))
+            if (RS232Stop.SelectedIndex >= 0 && RS232Stop.SelectedIndex != Convert.ToUInt32(CommonClass.serialPortInfo.RS485Stop2))
             {
                 CommonClass.serialPortInfo.RS485Stop2 = RS232Stop.SelectedIndex.ToString();
                 ModBusHelp.ModBusInstance.WriteDataInfo(ModbusAddress.RS485Stop2, RS232Stop.SelectedIndex.ToString());

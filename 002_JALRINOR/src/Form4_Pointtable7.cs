@@ -299,6 +299,62 @@ namespace JALRINOR
 								sa_UPType = ModbusAddress.Sa_UPType4;
 								sa_TagName = ModbusAddress.Sa_TagName4;
 							}
+							else
+							{
+								bool flag17 = this.PassageWayId == 4;
+								if (flag17)
+								{
+									sa_ElementName = ModbusAddress.Sa_ElementName5;
+									sa_DataType = ModbusAddress.Sa_DataType5;
+									sa_StartAddress = ModbusAddress.Sa_StartAddress5;
+									sa_Number = ModbusAddress.Sa_Number5;
+									sa_CollectTime = ModbusAddress.Sa_CollectTime5;
+									sa_UPType = ModbusAddress.Sa_UPType5;
+									sa_TagName = ModbusAddress.Sa_TagName5;
+								}
+								else
+								{
+									bool flag18 = this.PassageWayId == 5;
+									if (flag18)
+									{
+										sa_ElementName = ModbusAddress.Sa_ElementName6;
+										sa_DataType = ModbusAddress.Sa_DataType6;
+										sa_StartAddress = ModbusAddress.Sa_StartAddress6;
+										sa_Number = ModbusAddress.Sa_Number6;
+										sa_CollectTime = ModbusAddress.Sa_CollectTime6;
+										sa_UPType = ModbusAddress.Sa_UPType6;
+										sa_TagName = ModbusAddress.Sa_TagName6;
+									}
+									else
+									{
+										bool flag19 = this.PassageWayId == 6;
+										if (flag19)
+										{
+											sa_ElementName = ModbusAddress.Sa_ElementName7;
+											sa_DataType = ModbusAddress.Sa_DataType7;
+											sa_StartAddress = ModbusAddress.Sa_StartAddress7;
+											sa_Number = ModbusAddress.Sa_Number7;
+											sa_CollectTime = ModbusAddress.Sa_CollectTime7;
+											sa_UPType = ModbusAddress.Sa_UPType7;
+											sa_TagName = ModbusAddress.Sa_TagName7;
+										}
+										else
+										{
+											bool flag20 = this.PassageWayId == 7;
+											if (flag20)
+											{
+												sa_ElementName = ModbusAddress.Sa_ElementName8;
+												sa_DataType = ModbusAddress.Sa_DataType8;
+												sa_StartAddress = ModbusAddress.Sa_StartAddress8;
+												sa_Number = ModbusAddress.Sa_Number8;
+												sa_CollectTime = ModbusAddress.Sa_CollectTime8;
+												sa_UPType = ModbusAddress.Sa_UPType8;
+												sa_TagName = ModbusAddress.Sa_TagName8;
+											}
+										}
+									}
+								}
+							}
 						}
 					}
 					string text = "";
@@ -411,6 +467,7 @@ namespace JALRINOR
 			{
 				// ShowDialog is modal, so InitData runs only after this dialog closes.
 				new Gateway.SaveForm1().ShowDialog();
+				this.uiPagination1.ActivePage = 1;
 				this.InitData();
 				MessageBox.Show("导入成功！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			}
@@ -476,8 +533,8 @@ namespace JALRINOR
 		}
 
 		/// <summary>
-		/// Resets every point of this channel after confirmation. Clearing covers ids 0 to 7
-		/// (address sets 1 to 8), while cell edits cover ids 0 to 3.
+		/// Resets every point of this channel after confirmation. Clearing and cell edits cover
+		/// ids 0 to 7 (address sets 1 to 8).
 		/// </summary>
 		private void uiButton3_Click(object sender, EventArgs e)
 		{
@@ -653,6 +710,7 @@ namespace JALRINOR
 				}
 				// Modal, so the grid reloads only after the dialog is closed.
 				new Gateway.SaveForm1().ShowDialog();
+				this.uiPagination1.ActivePage = 1;
 				this.InitData();
 			}
 		}

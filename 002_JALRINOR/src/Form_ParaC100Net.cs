@@ -432,9 +432,11 @@ namespace JALRINOR
 
             JALRINOR.Gateway.SaveForm1 form = new Gateway.SaveForm1();
             form.ShowDialog();
+            form.Dispose();
             ModBusHelp.ModBusInstance.SubmitOrder1();
             var form2 = new Gateway.SaveForm();
             form2.ShowDialog();            
+            form2.Dispose();
             CommonClass.ReceiveTable.Clear();
         }
 
@@ -443,14 +445,14 @@ namespace JALRINOR
             InitData1();
         }
         /// <summary>
-        /// Y0 and Y1 are written as soon as they are clicked, not in SaveNetPort. Statu1 is not
-        /// updated here, so every click that leaves the switch different from the cache writes
-        /// again.
+        /// Y0 and Y1 are written as soon as they are clicked, not in SaveNetPort. The cache is
+        /// updated before the write, so switching back writes the state again.
         /// </summary>
         private void Y0Status_Click(object sender, EventArgs e)
         {
             if (Y0Status.Active != CommonClass.IOOutPara.Statu1)
             {
+                CommonClass.IOOutPara.Statu1 = Y0Status.Active;
                 ModBusHelp.ModBusInstance.WriteDataInfo(ModbusAddress_C100Net.Y0State_M, Y0Status.Active);
                 
             }
@@ -461,6 +463,7 @@ namespace JALRINOR
         {
             if (Y1Status.Active != CommonClass.IOOutPara.Statu2)
             {
+                CommonClass.IOOutPara.Statu2 = Y1Status.Active;
                 ModBusHelp.ModBusInstance.WriteDataInfo(ModbusAddress_C100Net.Y1State_M, Y1Status.Active);
                 
             }
@@ -486,11 +489,16 @@ namespace JALRINOR
         }
 
         /// <summary>
-        /// Unlike Y0 and Y1, this writes on every value change without comparing to the cache.
+        /// Unlike Y0 and Y1, this writes on a value change rather than a click. As for them, only a
+        /// state that differs from the cache is written, so InitData's load writes nothing.
         /// </summary>
         private void Y2Status_ValueChanged(object sender, bool value)
         {
-            ModBusHelp.ModBusInstance.WriteDataInfo(ModbusAddress_C100Net.Y2State_M, Y2Status.Active);
+            if (Y2Status.Active != CommonClass.IOOutPara.Statu3)
+            {
+                CommonClass.IOOutPara.Statu3 = Y2Status.Active;
+                ModBusHelp.ModBusInstance.WriteDataInfo(ModbusAddress_C100Net.Y2State_M, Y2Status.Active);
+            }
         }
     }
 }

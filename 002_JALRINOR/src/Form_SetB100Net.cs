@@ -208,33 +208,34 @@ namespace JALRINOR
                 YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(33562u, !IsUpVale5.Checked);
             }
             // Comparison is by text, so "010" against a cached 10 still counts as a change and is
-            // written. Empty or non-numeric text, or a value above uint range, throws in
-            // Convert.ToUInt32. When that happens, this and the later intervals are skipped.
-            if (Time1.Text != YXModel.CommonClass.GPSInfo.UpTime1.ToString())
+            // written. Empty or non-numeric text, or a value above uint range, is not a number:
+            // that interval keeps its cached and device value, and the later ones still go.
+            uint time;
+            if (Time1.Text != YXModel.CommonClass.GPSInfo.UpTime1.ToString() && UInt32.TryParse(Time1.Text, out time))
             {
-                YXModel.CommonClass.GPSInfo.UpTime1 = Convert.ToUInt32(Time1.Text);
+                YXModel.CommonClass.GPSInfo.UpTime1 = time;
                 // Intervals are at consecutive registers: Time1 at SpecialPara up to Time5 at
                 // SpecialPara + 4.
                 YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.SpecialPara, Time1.Text);
             }
-            if (Time2.Text != YXModel.CommonClass.GPSInfo.UpTime2.ToString())
+            if (Time2.Text != YXModel.CommonClass.GPSInfo.UpTime2.ToString() && UInt32.TryParse(Time2.Text, out time))
             {
-                YXModel.CommonClass.GPSInfo.UpTime2 = Convert.ToUInt32(Time2.Text);
+                YXModel.CommonClass.GPSInfo.UpTime2 = time;
                 YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.SpecialPara + 1, Time2.Text);
             }
-            if (Time3.Text != YXModel.CommonClass.GPSInfo.UpTime3.ToString())
+            if (Time3.Text != YXModel.CommonClass.GPSInfo.UpTime3.ToString() && UInt32.TryParse(Time3.Text, out time))
             {
-                YXModel.CommonClass.GPSInfo.UpTime3 = Convert.ToUInt32(Time3.Text);
+                YXModel.CommonClass.GPSInfo.UpTime3 = time;
                 YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.SpecialPara + 2, Time3.Text);
             }
-            if (Time4.Text != YXModel.CommonClass.GPSInfo.UpTime4.ToString())
+            if (Time4.Text != YXModel.CommonClass.GPSInfo.UpTime4.ToString() && UInt32.TryParse(Time4.Text, out time))
             {
-                YXModel.CommonClass.GPSInfo.UpTime4 = Convert.ToUInt32(Time4.Text);
+                YXModel.CommonClass.GPSInfo.UpTime4 = time;
                 YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.SpecialPara + 3, Time4.Text);
             }
-            if (Time5.Text != YXModel.CommonClass.GPSInfo.UpTime5.ToString())
+            if (Time5.Text != YXModel.CommonClass.GPSInfo.UpTime5.ToString() && UInt32.TryParse(Time5.Text, out time))
             {
-                YXModel.CommonClass.GPSInfo.UpTime5 = Convert.ToUInt32(Time5.Text);
+                YXModel.CommonClass.GPSInfo.UpTime5 = time;
                 YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.SpecialPara + 4, Time5.Text);
             }
         }

@@ -37,6 +37,8 @@ namespace JALRINOR.Tests
 
                 window.Find<TextBox>("uiPort").Text = Gateway.FreePort().ToString();
                 Assert.Equal(new[] { "连接失败" }, window.Click("uiButton1"));
+                window.Find<TextBox>("uiPort").Text = "";
+                Assert.Equal(new[] { "连接失败" }, window.Click("uiButton1"));
                 Assert.False(CommonClass.ConnectInfo.IsConnect);
             }
         }
@@ -108,8 +110,13 @@ namespace JALRINOR.Tests
         [Fact]
         public void SerialPage_SavesARS485GroupThenSubmitsTheRest()
         {
+            ModBusHelp.ModBusInstance.ConnectGateWay("127.0.0.1", device.Port);
+            ModBusHelp.ModBusInstance.WriteDataInfo(ModbusAddress.ComType22, "99"); // no such protocol
             using (var window = new GatewayWindow(device))
             {
+                window.Show<Form3_SerialporB100Net>();
+                Assert.Equal(-1, window.Find<ComboBox>("ComType2").SelectedIndex);
+                Assert.Empty(device.Writes(() => window.Show<Form1_GatewayB100Net>()));
                 window.Show<Form3_SerialporB100Net>();
                 string baud = Next(window.Find<ComboBox>("RS485Baud"));
 
@@ -149,13 +156,20 @@ namespace JALRINOR.Tests
         [Fact]
         public void SerialPageB220_SavesTheSecondPortThenSubmits()
         {
+            ModBusHelp.ModBusInstance.ConnectGateWay("127.0.0.1", device.Port);
+            ModBusHelp.ModBusInstance.WriteDataInfo(ModbusAddress.Encoding16, "99"); // no such encoding
             using (var window = new GatewayWindow(device))
             {
+                window.Show<Form3_SerialporB220>();
+                Assert.Equal(-1, window.Find<ComboBox>("Encoding16").SelectedIndex);
+                Assert.Empty(device.Writes(() => window.Show<Form1_GatewayB100Net>()));
                 window.Show<Form3_SerialporB220>();
                 string stop = Next(window.Find<ComboBox>("RS232Stop"));
 
                 Assert.Equal(new[] { "write registers 0x0117 = " + stop, "write coil 0x800B = True" }, device.Writes(() => window.Click("uiButton3")));
                 Assert.Equal("write coil 0x8012 = True", device.Writes(() => window.Click("uiButton1")).Last());
+                Assert.Equal("99", CommonClass.serialPortInfo.Encoding16);
+                ModBusHelp.ModBusInstance.WriteDataInfo(ModbusAddress.Encoding16, "0");
             }
         }
 
@@ -186,6 +200,26 @@ namespace JALRINOR.Tests
         }
 
         [Fact]
+        public void PointTable_AnEditForChannelSixWritesItsOwnAddresses()
+        {
+            using (var window = new GatewayWindow(device))
+            using (var host = new Form())
+            {
+                var page = new Form4_Pointtable7(5) { Dock = DockStyle.Fill };
+                host.Controls.Add(page);
+                host.Show();
+                page.Show();
+                Application.DoEvents();
+                var grid = page.Controls.Find("uiDataGridView1", true).OfType<DataGridView>().Single();
+
+                string[] writes = device.Writes(() => Edit(grid, "TagName", 1, "泵1"));
+
+                Assert.StartsWith("write registers 0x" + (ModbusAddress.Sa_TagName6 + ModbusAddress.TagNameSize).ToString("X4"), writes.Single());
+                Assert.Equal("泵1", CommonClass.serialPortInfo.StationInfoList[5].PointTableList[1].TagName);
+            }
+        }
+
+        [Fact]
         public void PointTable_RefreshesClearsAndSubmits()
         {
             using (var window = new GatewayWindow(device))
@@ -203,9 +237,12 @@ namespace JALRINOR.Tests
                 Assert.All(cleared, w => Assert.InRange(System.Convert.ToUInt32(w.Substring(18, 4), 16), ModbusAddress.Sa_ElementName2, ModbusAddress.Sa_ElementName3 - 1));
                 Assert.Equal("", grid["TagName", 1].Value);
                 Assert.Equal("3", grid["CollectTime", 1].Value);
+                GatewayWindow.All(window.Find<UIPagination>("uiPagination1")).OfType<Button>().Single(b => b.Text == "2").PerformClick();
                 Assert.Empty(device.Writes(() => window.Click("uiButton3", form => DialogResult.Yes)));
                 ModBusHelp.ModBusInstance.InitPonitTable(2, 2);
                 Assert.Equal("", CommonClass.serialPortInfo.StationInfoList[1].PointTableList[1].TagName);
+                Edit(grid, "TagName", 1, "清空后"); // the grid shows page one again
+                Assert.Equal("清空后", CommonClass.serialPortInfo.StationInfoList[1].PointTableList[1].TagName);
 
                 Assert.Equal(new[] { "write coil 0x8015 = True" }, device.Writes(() => window.Click("uiButton1")));
             }
@@ -243,11 +280,14 @@ namespace JALRINOR.Tests
                 }
                 Assert.True(System.IO.File.Exists(file));
                 Edit(grid, "TagName", 2, "导出后");
+                GatewayWindow.All(window.Find<UIPagination>("uiPagination1")).OfType<Button>().Single(b => b.Text == "2").PerformClick();
 
                 Assert.Contains("导入成功！", window.Click("uiButton5", dialog => Choose(dialog, file)));
 
                 Assert.Equal("导出前", grid["TagName", 2].Value);
                 Assert.Equal("导出前", CommonClass.serialPortInfo.StationInfoList[2].PointTableList[2].TagName);
+                Edit(grid, "TagName", 2, "导入后"); // the grid shows page one again
+                Assert.Equal("导入后", CommonClass.serialPortInfo.StationInfoList[2].PointTableList[2].TagName);
             }
         }
 
@@ -256,7 +296,10 @@ namespace JALRINOR.Tests
         {
             using (var window = new GatewayWindow(device))
             {
-                window.Show<Form_ParaC100Net>();
+                ModBusHelp.ModBusInstance.WriteDataInfo(ModbusAddress_C100Net.Y2State_M, true);
+                ModBusHelp.ModBusInstance.InitDataInfo();
+                Assert.Empty(device.Writes(() => window.Show<Form_ParaC100Net>()));
+                Assert.True(window.Find<UISwitch>("Y2Status").Active);
                 var grid = window.Find<DataGridView>("uiDataGridView1");
                 bool state = !CommonClass.IOInParaList[5].Statu;
                 var other = new ModBusHelp(); // another client of the device changes X5's state
@@ -270,7 +313,10 @@ namespace JALRINOR.Tests
                 grid["Modul", 2].Value = modul;
                 window.Find<TextBox>("uiTextBox01").Text = "45";
                 var y0 = window.Find<UISwitch>("Y0Status");
-                string[] switched = device.Writes(() => typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(y0, new object[] { System.EventArgs.Empty }));
+                System.Action click = () => typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(y0, new object[] { System.EventArgs.Empty });
+                string[] switched = device.Writes(() => click());
+                Assert.Equal(new[] { "write coil 0x8300 = " + y0.Active }, switched);
+                switched = device.Writes(() => click()); // and back
                 Assert.Equal(new[] { "write coil 0x8300 = " + y0.Active }, switched);
 
                 string[] writes = device.Writes(() => window.Click("uiButton4"));
@@ -289,6 +335,7 @@ namespace JALRINOR.Tests
                 up1.Checked = !up1.Checked;
                 string time = CommonClass.GPSInfo.UpTime1 == 15 ? "16" : "15";
                 window.Find<TextBox>("Time1").Text = time;
+                window.Find<TextBox>("Time2").Text = "";
 
                 string[] writes = device.Writes(() => Assert.Contains("提交修改成功，请等待网关重启", window.Click("uiButton5")));
 

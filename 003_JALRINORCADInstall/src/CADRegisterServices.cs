@@ -543,10 +543,12 @@ namespace JALRINOR.CADInstall
                 // AcadLocation is looked up in the native HKLM view first, then under Wow6432Node.
                 // If neither is found, cadlocationFile stays empty and an empty LOADER is written.
                 RegistryKey key = Registry.LocalMachine.OpenSubKey(regCurrRoot, false);
+                string location;
                 if (key != null)
                 {
-                    if (!string.IsNullOrEmpty(key.GetValue(RegACADLocationKey) + string.Empty))
-                        cadlocationFile = Path.Combine(key.GetValue(RegACADLocationKey) + string.Empty, "appload.arx");
+                    location = key.GetValue(RegACADLocationKey) + string.Empty;
+                    if (location != string.Empty)
+                        cadlocationFile = Path.Combine(location, "appload.arx");
                     key.Close();
                 }
 
@@ -560,8 +562,9 @@ namespace JALRINOR.CADInstall
                     key = Registry.LocalMachine.OpenSubKey(fKey, false);
                     if (key != null)
                     {
-                        if (!string.IsNullOrEmpty(key.GetValue(RegACADLocationKey) + string.Empty))
-                            cadlocationFile = Path.Combine(key.GetValue(RegACADLocationKey) + string.Empty, "appload.arx");
+                        location = key.GetValue(RegACADLocationKey) + string.Empty;
+                        if (location != string.Empty)
+                            cadlocationFile = Path.Combine(location, "appload.arx");
                         key.Close();
                     }
                 }

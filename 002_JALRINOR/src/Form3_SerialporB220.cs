@@ -75,11 +75,11 @@ namespace JALRINOR
                                         if (item3 is System.Windows.Forms.Label)
                                         {
 
-                                            ((System.Windows.Forms.Label)item3).Font = new System.Drawing.Font("新宋体", 10F);
+                                            item3.Font = new System.Drawing.Font("新宋体", 10F);
 
-                                            ((System.Windows.Forms.Label)item3).BackColor = System.Drawing.Color.White;
+                                            item3.BackColor = System.Drawing.Color.White;
 
-                                            ((System.Windows.Forms.Label)item3).ForeColor = System.Drawing.Color.Black;
+                                            item3.ForeColor = System.Drawing.Color.Black;
                                         }
                                         else
                                         {
@@ -184,7 +184,7 @@ namespace JALRINOR
         /// before each Modbus write. The RS485 line settings are not written here; only their own
         /// Save buttons write them.
         /// </summary>
-        private void Sava()
+        private void Save()
         {
             // Text fields are compared as plain strings, so "100" and "0100" count as a change,
             // and the text is sent as typed.
@@ -256,7 +256,7 @@ namespace JALRINOR
         {
             // Changed fields are written before the submit command, so the restart it triggers
             // uses them.
-            Sava();
+            Save();
             JALRINOR.Gateway.SaveForm1 saveForm = new JALRINOR.Gateway.SaveForm1();
             // ShowDialog blocks, so the submit command goes out only after SaveForm1 closes. Its
             // result is not checked.
@@ -273,7 +273,7 @@ namespace JALRINOR
             // Runs when the page is left, so edits to timing, encodings and protocols are written
             // even without pressing submit. RS485 edits not saved with their own buttons are
             // dropped, and InitData later shows the cached values again.
-            Sava();
+            Save();
         }
         public event UpdatePointTable Event_UpdatePointTable;
         public delegate void UpdatePointTable(int Index);
@@ -284,7 +284,7 @@ namespace JALRINOR
             InitData();
         }
         /// <summary>
-        /// Saves only the RS485-1 line settings, using the same compare-then-write rule as Sava.
+        /// Saves only the RS485-1 line settings, using the same compare-then-write rule as Save.
         /// </summary>
         private void uiButton2_Click_1(object sender, EventArgs e)
         {

@@ -40,42 +40,34 @@ namespace JALRINOR
 			// The styling reaches only panels, their direct buttons and group boxes, and the
 			// labels and buttons inside those group boxes. Controls nested deeper keep their
 			// designer look.
-			foreach (object obj in this.Controls)
+			foreach (Control control in this.Controls)
 			{
-				Control control = (Control)obj;
-				bool flag = control is Panel;
-				if (flag)
+				if (control is Panel)
 				{
 					control.Padding = new Padding(10, 5, 10, 5);
-					foreach (object obj2 in control.Controls)
+					foreach (Control control2 in control.Controls)
 					{
-						Control control2 = (Control)obj2;
-						bool flag2 = control2 is UIButton;
-						if (flag2)
+						if (control2 is UIButton)
 						{
 							((UIButton)control2).FillColor = Color.FromArgb(0, 118, 246);
 							control2.Font = new Font("新宋体", 12f);
 						}
-						bool flag3 = control2 is UIGroupBox;
-						if (flag3)
+						if (control2 is UIGroupBox)
 						{
 							((UIGroupBox)control2).RectColor = Color.White;
 							((UIGroupBox)control2).FillColor = Color.White;
 							((UIGroupBox)control2).ForeColor = Color.FromArgb(0, 118, 246);
 							((UIGroupBox)control2).Font = new Font("新宋体", 11f);
-							foreach (object obj3 in control2.Controls)
+							foreach (Control control3 in control2.Controls)
 							{
-								Control control3 = (Control)obj3;
-								bool flag4 = control3 is Label;
-								if (flag4)
+								if (control3 is Label)
 								{
 									control3.Font = new Font("新宋体", 10f);
 									control3.BackColor = Color.White;
 								}
 								else
 								{
-									bool flag5 = control3 is UIButton;
-									if (flag5)
+									if (control3 is UIButton)
 									{
 										((UIButton)control3).FillColor = Color.FromArgb(0, 118, 246);
 										control3.Font = new Font("新宋体", 12f);
@@ -122,7 +114,7 @@ namespace JALRINOR
 		public void InitCollectTypeList(int comType)
 		{
 			this.ComType = comType;
-			this.CollectTypeList = CommonHelp.GetPointTableList1((StationType)Convert.ToInt32(this.ComType));
+			this.CollectTypeList = CommonHelp.GetPointTableList1((StationType)this.ComType);
 			this.ElementName.DataSource = this.CollectTypeList;
 		}
 
@@ -139,11 +131,10 @@ namespace JALRINOR
 				// A combo cell whose value is not among its items raises DataError. Unknown
 				// element names are therefore shown as "0", while unknown data and edge types
 				// leave the cell empty.
-				bool flag = this.CollectTypeList.Exists(delegate(ListItem o)
+				if (this.CollectTypeList.Exists(delegate(ListItem o)
 				{
 					return o.Value == CommonClass.serialPortInfo.StationInfoList[PassageWayId].PointTableList[i].ElementName;
-				});
-				if (flag)
+				}))
 				{
 					this.uiDataGridView1["ElementName", i].Value = CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].ElementName;
 				}
@@ -155,19 +146,17 @@ namespace JALRINOR
 				this.uiDataGridView1["TagName", i].Value = CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].TagName;
 				this.uiDataGridView1["StartAddress", i].Value = CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].StartAddress;
 				this.uiDataGridView1["Number", i].Value = CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].Number;
-				bool flag2 = this.DataTypeList.Exists(delegate(ListItem o)
+				if (this.DataTypeList.Exists(delegate(ListItem o)
 				{
 					return o.Value == CommonClass.serialPortInfo.StationInfoList[PassageWayId].PointTableList[i].DataType;
-				});
-				if (flag2)
+				}))
 				{
 					this.uiDataGridView1["DataType", i].Value = CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].DataType;
 				}
-				bool flag3 = this.UpTypeList.Exists(delegate(ListItem o)
+				if (this.UpTypeList.Exists(delegate(ListItem o)
 				{
 					return o.Value == CommonClass.serialPortInfo.StationInfoList[PassageWayId].PointTableList[i].UPType;
-				});
-				if (flag3)
+				}))
 				{
 					this.uiDataGridView1["UPType", i].Value = CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].UPType;
 				}
@@ -187,8 +176,7 @@ namespace JALRINOR
 				{
 					// Indices past the end of the list are skipped, so the last page can have
 					// fewer rows.
-					bool flag = i < CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList.Count;
-					if (flag)
+					if (i < CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList.Count)
 					{
 						data.Add(CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i]);
 					}
@@ -197,11 +185,10 @@ namespace JALRINOR
 				for (int j = 0; j < data.Count; j++)
 				{
 					this.uiDataGridView1.Rows.Add();
-					bool flag2 = this.CollectTypeList.Exists(delegate(ListItem o)
+					if (this.CollectTypeList.Exists(delegate(ListItem o)
 					{
 						return o.Value == data[j].ElementName;
-					});
-					if (flag2)
+					}))
 					{
 						this.uiDataGridView1["ElementName", j].Value = data[j].ElementName;
 					}
@@ -213,19 +200,17 @@ namespace JALRINOR
 					this.uiDataGridView1["TagName", j].Value = data[j].TagName;
 					this.uiDataGridView1["StartAddress", j].Value = data[j].StartAddress;
 					this.uiDataGridView1["Number", j].Value = data[j].Number;
-					bool flag3 = this.DataTypeList.Exists(delegate(ListItem o)
+					if (this.DataTypeList.Exists(delegate(ListItem o)
 					{
 						return o.Value == data[j].DataType;
-					});
-					if (flag3)
+					}))
 					{
 						this.uiDataGridView1["DataType", j].Value = data[j].DataType;
 					}
-					bool flag4 = this.UpTypeList.Exists(delegate(ListItem o)
+					if (this.UpTypeList.Exists(delegate(ListItem o)
 					{
 						return o.Value == data[j].UPType;
-					});
-					if (flag4)
+					}))
 					{
 						this.uiDataGridView1["UPType", j].Value = data[j].UPType;
 					}
@@ -246,13 +231,11 @@ namespace JALRINOR
 		/// </summary>
 		private void uiDataGridView1_CellEndEdit(object sender, DataGridViewCellEventArgs e)
 		{
-			bool flag = this.uiDataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex] == null;
-			if (!flag)
+			if (this.uiDataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex] != null)
 			{
 				// A null value skips the write, except in the edge-computing column (6). There, a
 				// cleared cell is written as an empty string.
-				bool flag2 = this.uiDataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value == null && e.ColumnIndex != 6;
-				if (!flag2)
+				if (this.uiDataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value != null || e.ColumnIndex == 6)
 				{
 					// Address set N+1 belongs to PassageWayId N. Id 0 keeps set 1.
 					uint sa_ElementName = ModbusAddress.Sa_ElementName1;
@@ -262,8 +245,7 @@ namespace JALRINOR
 					uint sa_CollectTime = ModbusAddress.Sa_CollectTime1;
 					uint sa_UPType = ModbusAddress.Sa_UPType1;
 					uint sa_TagName = ModbusAddress.Sa_TagName1;
-					bool flag3 = this.PassageWayId == 1;
-					if (flag3)
+					if (this.PassageWayId == 1)
 					{
 						sa_ElementName = ModbusAddress.Sa_ElementName2;
 						sa_DataType = ModbusAddress.Sa_DataType2;
@@ -275,8 +257,7 @@ namespace JALRINOR
 					}
 					else
 					{
-						bool flag4 = this.PassageWayId == 2;
-						if (flag4)
+						if (this.PassageWayId == 2)
 						{
 							sa_ElementName = ModbusAddress.Sa_ElementName3;
 							sa_DataType = ModbusAddress.Sa_DataType3;
@@ -288,8 +269,7 @@ namespace JALRINOR
 						}
 						else
 						{
-							bool flag5 = this.PassageWayId == 3;
-							if (flag5)
+							if (this.PassageWayId == 3)
 							{
 								sa_ElementName = ModbusAddress.Sa_ElementName4;
 								sa_DataType = ModbusAddress.Sa_DataType4;
@@ -301,8 +281,7 @@ namespace JALRINOR
 							}
 							else
 							{
-								bool flag17 = this.PassageWayId == 4;
-								if (flag17)
+								if (this.PassageWayId == 4)
 								{
 									sa_ElementName = ModbusAddress.Sa_ElementName5;
 									sa_DataType = ModbusAddress.Sa_DataType5;
@@ -314,8 +293,7 @@ namespace JALRINOR
 								}
 								else
 								{
-									bool flag18 = this.PassageWayId == 5;
-									if (flag18)
+									if (this.PassageWayId == 5)
 									{
 										sa_ElementName = ModbusAddress.Sa_ElementName6;
 										sa_DataType = ModbusAddress.Sa_DataType6;
@@ -327,8 +305,7 @@ namespace JALRINOR
 									}
 									else
 									{
-										bool flag19 = this.PassageWayId == 6;
-										if (flag19)
+										if (this.PassageWayId == 6)
 										{
 											sa_ElementName = ModbusAddress.Sa_ElementName7;
 											sa_DataType = ModbusAddress.Sa_DataType7;
@@ -340,8 +317,7 @@ namespace JALRINOR
 										}
 										else
 										{
-											bool flag20 = this.PassageWayId == 7;
-											if (flag20)
+											if (this.PassageWayId == 7)
 											{
 												sa_ElementName = ModbusAddress.Sa_ElementName8;
 												sa_DataType = ModbusAddress.Sa_DataType8;
@@ -358,16 +334,14 @@ namespace JALRINOR
 						}
 					}
 					string text = "";
-					bool flag6 = this.uiDataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value != null;
-					if (flag6)
+					if (this.uiDataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value != null)
 					{
 						text = this.uiDataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
 					}
 					// Absolute point index. For example, row 3 on page 2 with pageSize 20 gives
 					// point 23.
 					int num = e.RowIndex + (this.CurPageindex - 1) * this.pageSize;
-					bool flag7 = e.ColumnIndex == 0;
-					if (flag7)
+					if (e.ColumnIndex == 0)
 					{
 						CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[num].ElementName = text;
 						// The payload is the value, a comma, then the absolute point index, e.g.
@@ -376,22 +350,19 @@ namespace JALRINOR
 					}
 					else
 					{
-						bool flag8 = e.ColumnIndex == 1;
-						if (flag8)
+						if (e.ColumnIndex == 1)
 						{
 							CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[num].DataType = text;
 							ModBusHelp.ModBusInstance.WriteDataInfo(sa_DataType, text + "," + num);
 						}
 						else
 						{
-							bool flag9 = e.ColumnIndex == 2;
-							if (flag9)
+							if (e.ColumnIndex == 2)
 							{
 								// Start address, station number and collect time are stored and
 								// written only when the text is an integer. Other text stays in
 								// the cell but reaches neither the table nor the device.
-								bool flag10 = StringEx.IsInt(text);
-								if (flag10)
+								if (StringEx.IsInt(text))
 								{
 									CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[num].StartAddress = text;
 									ModBusHelp.ModBusInstance.WriteDataInfo(sa_StartAddress, text + "," + num);
@@ -399,11 +370,9 @@ namespace JALRINOR
 							}
 							else
 							{
-								bool flag11 = e.ColumnIndex == 3;
-								if (flag11)
+								if (e.ColumnIndex == 3)
 								{
-									bool flag12 = StringEx.IsInt(text);
-									if (flag12)
+									if (StringEx.IsInt(text))
 									{
 										CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[num].Number = text;
 										ModBusHelp.ModBusInstance.WriteDataInfo(sa_Number, text + "," + num);
@@ -411,11 +380,9 @@ namespace JALRINOR
 								}
 								else
 								{
-									bool flag13 = e.ColumnIndex == 4;
-									if (flag13)
+									if (e.ColumnIndex == 4)
 									{
-										bool flag14 = StringEx.IsInt(text);
-										if (flag14)
+										if (StringEx.IsInt(text))
 										{
 											CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[num].CollectTime = text;
 											ModBusHelp.ModBusInstance.WriteDataInfo(sa_CollectTime, text + "," + num);
@@ -423,16 +390,14 @@ namespace JALRINOR
 									}
 									else
 									{
-										bool flag15 = e.ColumnIndex == 5;
-										if (flag15)
+										if (e.ColumnIndex == 5)
 										{
 											CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[num].TagName = text;
 											ModBusHelp.ModBusInstance.WriteDataInfo(sa_TagName, text + "," + num);
 										}
 										else
 										{
-											bool flag16 = e.ColumnIndex == 6;
-											if (flag16)
+											if (e.ColumnIndex == 6)
 											{
 												CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[num].UPType = text;
 												ModBusHelp.ModBusInstance.WriteDataInfo(sa_UPType, text + "," + num);
@@ -458,12 +423,10 @@ namespace JALRINOR
 
 		private void uiButton5_Click(object sender, EventArgs e)
 		{
-			string str = "(*.xls)|*.xls|(*.xlsx)|*.xlsx";
-			this.openFileDialog1.Filter = str;
+			this.openFileDialog1.Filter = "(*.xls)|*.xls|(*.xlsx)|*.xlsx";
 			// The && keeps the spreadsheet from being read unless the user confirmed a file. The
 			// grid reloads only when the import reports success.
-			bool flag = this.openFileDialog1.ShowDialog() == DialogResult.OK && NPOIHelp.ExcelToPointTableB200(this.openFileDialog1.FileName);
-			if (flag)
+			if (this.openFileDialog1.ShowDialog() == DialogResult.OK && NPOIHelp.ExcelToPointTableB200(this.openFileDialog1.FileName))
 			{
 				// ShowDialog is modal, so InitData runs only after this dialog closes.
 				new Gateway.SaveForm1().ShowDialog();
@@ -481,10 +444,8 @@ namespace JALRINOR
 			SaveFileDialog saveFileDialog = new SaveFileDialog();
 			saveFileDialog.InitialDirectory = Application.StartupPath;
 			saveFileDialog.FileName = str;
-			string str2 = "(*.xls)|*.xls|(*.xlsx)|*.xlsx";
-			saveFileDialog.Filter = str2;
-			bool flag = saveFileDialog.ShowDialog() == DialogResult.OK;
-			if (flag)
+			saveFileDialog.Filter = "(*.xls)|*.xls|(*.xlsx)|*.xlsx";
+			if (saveFileDialog.ShowDialog() == DialogResult.OK)
 			{
 				str = saveFileDialog.FileName;
 				NPOIHelp.ExportPointTable(str);
@@ -538,8 +499,7 @@ namespace JALRINOR
 		/// </summary>
 		private void uiButton3_Click(object sender, EventArgs e)
 		{
-			bool flag = MessageBox.Show("是否清空所有点位？", "提示信息", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
-			if (flag)
+			if (MessageBox.Show("是否清空所有点位？", "提示信息", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 			{
 				uint sa_ElementName = ModbusAddress.Sa_ElementName1;
 				uint sa_DataType = ModbusAddress.Sa_DataType1;
@@ -549,8 +509,7 @@ namespace JALRINOR
 				uint sa_CollectTime = ModbusAddress.Sa_CollectTime1;
 				uint sa_UPType = ModbusAddress.Sa_UPType1;
 				uint sa_TagName = ModbusAddress.Sa_TagName1;
-				bool flag2 = this.PassageWayId == 1;
-				if (flag2)
+				if (this.PassageWayId == 1)
 				{
 					sa_ElementName = ModbusAddress.Sa_ElementName2;
 					sa_DataType = ModbusAddress.Sa_DataType2;
@@ -563,8 +522,7 @@ namespace JALRINOR
 				}
 				else
 				{
-					bool flag3 = this.PassageWayId == 2;
-					if (flag3)
+					if (this.PassageWayId == 2)
 					{
 						sa_ElementName = ModbusAddress.Sa_ElementName3;
 						sa_DataType = ModbusAddress.Sa_DataType3;
@@ -577,8 +535,7 @@ namespace JALRINOR
 					}
 					else
 					{
-						bool flag4 = this.PassageWayId == 3;
-						if (flag4)
+						if (this.PassageWayId == 3)
 						{
 							sa_ElementName = ModbusAddress.Sa_ElementName4;
 							sa_DataType = ModbusAddress.Sa_DataType4;
@@ -591,8 +548,7 @@ namespace JALRINOR
 						}
 						else
 						{
-							bool flag5 = this.PassageWayId == 4;
-							if (flag5)
+							if (this.PassageWayId == 4)
 							{
 								sa_ElementName = ModbusAddress.Sa_ElementName5;
 								sa_DataType = ModbusAddress.Sa_DataType5;
@@ -605,8 +561,7 @@ namespace JALRINOR
 							}
 							else
 							{
-								bool flag6 = this.PassageWayId == 5;
-								if (flag6)
+								if (this.PassageWayId == 5)
 								{
 									sa_ElementName = ModbusAddress.Sa_ElementName6;
 									sa_DataType = ModbusAddress.Sa_DataType6;
@@ -619,8 +574,7 @@ namespace JALRINOR
 								}
 								else
 								{
-									bool flag7 = this.PassageWayId == 6;
-									if (flag7)
+									if (this.PassageWayId == 6)
 									{
 										sa_ElementName = ModbusAddress.Sa_ElementName7;
 										sa_DataType = ModbusAddress.Sa_DataType7;
@@ -633,8 +587,7 @@ namespace JALRINOR
 									}
 									else
 									{
-										bool flag8 = this.PassageWayId == 7;
-										if (flag8)
+										if (this.PassageWayId == 7)
 										{
 											sa_ElementName = ModbusAddress.Sa_ElementName8;
 											sa_DataType = ModbusAddress.Sa_DataType8;
@@ -658,51 +611,42 @@ namespace JALRINOR
 					// empty tag name. Only fields that differ are written, so clearing an already
 					// blank table sends nothing.
 					string num = "0";
-					bool flag9 = CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].ElementName != num;
-					if (flag9)
+					if (CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].ElementName != num)
 					{
 						CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].ElementName = num;
 						ModBusHelp.ModBusInstance.WriteDataInfo(sa_ElementName, num + "," + i);
 					}
-					bool flag10 = CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].DataType != num;
-					if (flag10)
+					if (CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].DataType != num)
 					{
 						CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].DataType = num;
 						ModBusHelp.ModBusInstance.WriteDataInfo(sa_DataType, num + "," + i);
 					}
-					bool flag11 = CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].StartAddress != num;
-					if (flag11)
+					if (CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].StartAddress != num)
 					{
 						CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].StartAddress = num;
 						ModBusHelp.ModBusInstance.WriteDataInfo(sa_StartAddress, num + "," + i);
 					}
-					bool flag12 = CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].Number != num;
-					if (flag12)
+					if (CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].Number != num)
 					{
 						CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].Number = num;
 						ModBusHelp.ModBusInstance.WriteDataInfo(sa_Number, num + "," + i);
 					}
-					bool flag13 = CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].ReadType != num;
-					if (flag13)
+					if (CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].ReadType != num)
 					{
 						CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].ReadType = num;
 						ModBusHelp.ModBusInstance.WriteDataInfo(sa_ReadType, num + "," + i);
 					}
-					bool flag14 = CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].CollectTime != "3";
-					if (flag14)
+					if (CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].CollectTime != "3")
 					{
 						CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].CollectTime = "3";
 						ModBusHelp.ModBusInstance.WriteDataInfo(sa_CollectTime, "3," + i);
 					}
-					bool flag15 = CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].TagName != "";
-					if (flag15)
+					if (CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].TagName != "")
 					{
-						string text = "";
-						CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].TagName = text;
-						ModBusHelp.ModBusInstance.WriteDataInfo(sa_TagName, text + "," + i);
+						CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].TagName = "";
+						ModBusHelp.ModBusInstance.WriteDataInfo(sa_TagName, "," + i);
 					}
-					bool flag16 = CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].UPType != num;
-					if (flag16)
+					if (CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].UPType != num)
 					{
 						CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].UPType = num;
 						ModBusHelp.ModBusInstance.WriteDataInfo(sa_UPType, num + "," + i);
@@ -717,8 +661,7 @@ namespace JALRINOR
 
 		protected override void Dispose(bool disposing)
 		{
-			bool flag = disposing && this.components != null;
-			if (flag)
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}

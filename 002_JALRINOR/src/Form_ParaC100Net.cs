@@ -57,9 +57,9 @@ namespace JALRINOR
                             {
                                 if (control2 is Label)
                                 {
-                                    ((Label)control2). Font = new System.Drawing.Font("新宋体", 10F);
-                                    ((Label)control2).BackColor = Color.White;
-                                    ((Label)control2).ForeColor = Color.Black;
+                                    control2.Font = new System.Drawing.Font("新宋体", 10F);
+                                    control2.BackColor = Color.White;
+                                    control2.ForeColor = Color.Black;
 
                                 }
                                 else if (control2 is Sunny.UI.UIButton)
@@ -72,8 +72,8 @@ namespace JALRINOR
                                 }
                                 else
                                 {
-                                    ((Control)control2).ForeColor = Color.Black;
-                                    ((Control)control2). Font = new System.Drawing.Font("新宋体", 12F);
+                                    control2.ForeColor = Color.Black;
+                                    control2.Font = new System.Drawing.Font("新宋体", 12F);
 
                                 }
 

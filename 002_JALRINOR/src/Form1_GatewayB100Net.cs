@@ -385,12 +385,12 @@ namespace JALRINOR
       if (this.UpTopic1.Checked && YXModel.CommonClass.ServerInfo.UpTopic)
       {
         YXModel.CommonClass.ServerInfo.UpTopic = false;
-        YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(0x8200, false);
+        YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.UpTopic, false);
       }
       else if (this.UpTopic2.Checked && !YXModel.CommonClass.ServerInfo.UpTopic)
       {
         YXModel.CommonClass.ServerInfo.UpTopic = true;
-        YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(0x8200, true);
+        YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.UpTopic, true);
       }
       if (this.DownTopic1.Checked && YXModel.CommonClass.ServerInfo.DownTopic)
       {
@@ -417,12 +417,12 @@ namespace JALRINOR
       if (this.PassWordType1.Checked && !YXModel.CommonClass.ServerInfo.PassWordFlag)
       {
         YXModel.CommonClass.ServerInfo.PassWordFlag = true;
-        YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(0x8063, true);
+        YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.PassWordFlag, true);
       }
       else if (this.PassWordType2.Checked && YXModel.CommonClass.ServerInfo.PassWordFlag)
       {
         YXModel.CommonClass.ServerInfo.PassWordFlag = false;
-        YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(0x8063, false);
+        YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.PassWordFlag, false);
       }
       if (YXModel.CommonClass.ServerInfo.PassWord != this.PassWord.Text)
       {
@@ -482,7 +482,7 @@ namespace JALRINOR
       if (this.WANDHCP.Active != YXModel.CommonClass.GateWayInfo.WANDHCP)
       {
         YXModel.CommonClass.GateWayInfo.WANDHCP = this.WANDHCP.Active;
-        YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(0x81F4, this.WANDHCP.Active);
+        YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.WANDHCP, this.WANDHCP.Active);
       }
       if (this.WanOutTime.Text != YXModel.CommonClass.WanOutTime)
       {

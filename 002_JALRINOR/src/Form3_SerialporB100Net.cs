@@ -68,7 +68,7 @@ namespace JALRINOR
                         if (child is UIGroupBox)
                         {
                             UIGroupBox group = (UIGroupBox)child;
-                            ((UIGroupBox)child).RectColor = Color.White;
+                            group.RectColor = Color.White;
                             group.FillColor = Color.White;
                             group.ForeColor = Color.FromArgb(0, 118, 246);
                             group.Font = new Font("新宋体", 11F);
@@ -78,10 +78,9 @@ namespace JALRINOR
                             {
                                 if (g is Label)
                                 {
-                                    Label label = (Label)g;
-                                    label.Font = new Font("新宋体", 10F);
-                                    label.BackColor = Color.White;
-                                    label.ForeColor = Color.Black;
+                                    g.Font = new Font("新宋体", 10F);
+                                    g.BackColor = Color.White;
+                                    g.ForeColor = Color.Black;
                                 }
                                 else if (g is Panel)
                                 {
@@ -89,11 +88,9 @@ namespace JALRINOR
                                     {
                                         if (p is Label)
                                         {
-                                            Label Rlabel = (Label)p;
-
-                                            Rlabel.Font = new Font("新宋体", 10F);
-                                            Rlabel.BackColor = Color.White;
-                                            Rlabel.ForeColor = Color.Black;
+                                            p.Font = new Font("新宋体", 10F);
+                                            p.BackColor = Color.White;
+                                            p.ForeColor = Color.Black;
                                         }
                                         else
                                         {
@@ -195,7 +192,7 @@ namespace JALRINOR
         /// value. The cache is updated before each device write. Line settings for the four ports
         /// are not part of this method; only their own group buttons write those.
         /// </summary>
-        private void Sava()
+        private void Save()
         {
             #region 基本参数
             // Text fields are compared and written as raw text with no numeric check. For example,
@@ -295,7 +292,7 @@ namespace JALRINOR
         {
             // Without this call, edits made since the page opened would not be on the device when
             // the submit is sent.
-            Sava();
+            Save();
             JALRINOR.Gateway.SaveForm1 child1 = new Gateway.SaveForm1();
             child1.ShowDialog();
             child1.Dispose();
@@ -316,7 +313,7 @@ namespace JALRINOR
         /// </summary>
         private void Form3_Serialport1_Finalize(object sender, EventArgs e)
         {
-            Sava();
+            Save();
         }
 
         /// <summary>

@@ -185,7 +185,7 @@ namespace JALRINOR
                 YXModel.CommonClass.GPSInfo.IsUpVale1 = IsUpVale1.Checked;
                 // The device register holds the inverse of the checkbox. The flags use consecutive
                 // addresses 33558 to 33562 for IsUpVale1 to IsUpVale5.
-                YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(33558u, !IsUpVale1.Checked);
+                YXBLL.ModBusHelp.ModBusInstance.WriteDataInfo(YXModel.ModbusAddress.IsUpVale1, !IsUpVale1.Checked);
             }
             if (IsUpVale2.Checked != YXModel.CommonClass.GPSInfo.IsUpVale2)
             {
@@ -244,8 +244,7 @@ namespace JALRINOR
             // Values must be written before the submit command so the restart picks them up. The
             // SaveForm1 result is not checked, so submit always follows.
             SaveData2();
-            var a = new Gateway.SaveForm1();
-            a.ShowDialog();
+            new Gateway.SaveForm1().ShowDialog();
 
             YXBLL.ModBusHelp.ModBusInstance.SubmitOrderB100(32786);
             MessageBox.Show("提交修改成功，请等待网关重启", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -444,9 +444,9 @@ namespace JALRINOR.CADInstall
         {
             if (!isReady) return;
 
-            string privalio_yipArxFile = "privalio_vip.vlx";
+            string privalio_vipArxFile = "privalio_vip.vlx";
 
-            RemvoeStartupByName(privalio_yipArxFile);
+            RemoveStartupByName(privalio_vipArxFile);
 
 
             //移除CAD启动时的会员同步状态
@@ -470,9 +470,8 @@ namespace JALRINOR.CADInstall
                 }
             }
         }
-        private void RemvoeStartupByName(string name)
+        private void RemoveStartupByName(string name)
         {
-            string file = name;
             using (RegistryKey regKey = Registry.CurrentUser.OpenSubKey(RegStartupSubPath, true))
             {
                 if (regKey == null)
@@ -487,7 +486,7 @@ namespace JALRINOR.CADInstall
                 {
                     // Entries are matched by file-name suffix, so the same file is removed from
                     // any folder.
-                    if ((item.Value + string.Empty).ToUpper().EndsWith(file.ToUpper()))
+                    if ((item.Value + string.Empty).ToUpper().EndsWith(name.ToUpper()))
                     {
                         //重置
                         regKey.DeleteValue(item.Key);
@@ -524,7 +523,7 @@ namespace JALRINOR.CADInstall
             }
             string privalio_arxFile = "privalio.vlx";
 
-            RemvoeStartupByName(privalio_arxFile);
+            RemoveStartupByName(privalio_arxFile);
 
         }
 

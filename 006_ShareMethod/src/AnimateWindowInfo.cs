@@ -50,19 +50,19 @@ namespace ShareMethod
         private void RegisterEvents()
         {
             
-            this.FormClosing += (e, g) =>
+            this.FormClosing += (sender, args) =>
             {
                 this.isClose = true;
             };
 
            
-            this.Resize += (e, g) =>
+            this.Resize += (sender, args) =>
             {
                 ShareMethod.SetWindowRadius.SetWindowRegion(this, 10);
             };
 
 
-            this.labInfo.SizeChanged += (e, g) =>
+            this.labInfo.SizeChanged += (sender, args) =>
             {
                 // Keeps the label vertically centred in the panel: (100 - 20) / 2 = 40.
                 this.labInfo.Top = (this.yxPanel1.Height - this.labInfo.Height) / 2;
@@ -70,26 +70,26 @@ namespace ShareMethod
 
 
 
-            this.labInfo.MouseEnter += (e, g) =>
+            this.labInfo.MouseEnter += (sender, args) =>
             {
-                jxClose();
+                StopCountdown();
             };
 
-            this.labInfo.MouseLeave += (e, g) =>
+            this.labInfo.MouseLeave += (sender, args) =>
             {
-                jxStart();
+                StartCountdown();
             };
 
 
             // Pointer over the panel or label stops the countdown. Leaving restarts it with the
             // full interval.
-            this.yxPanel1.MouseEnter += (e, g) =>
+            this.yxPanel1.MouseEnter += (sender, args) =>
             {
-                jxClose();
+                StopCountdown();
             };
-            this.yxPanel1.MouseLeave += (e, g) =>
+            this.yxPanel1.MouseLeave += (sender, args) =>
             {
-                jxStart();
+                StartCountdown();
             };
         }
 
@@ -123,11 +123,11 @@ namespace ShareMethod
             isClose = false;
         }
 
-        private void jxStart()
+        private void StartCountdown()
         {
             this.timer1.Start();
         }
-        private void jxClose()
+        private void StopCountdown()
         {
             this.timer1.Stop();
         }

@@ -14,12 +14,12 @@ namespace JALRINOR.PMCNCShell
             {
                 // A fresh GUID name avoids clashing with an existing file. Any exception counts as
                 // not writable.
-                string a = Path.Combine(path, Guid.NewGuid().ToString() + ".txt");
-                File.WriteAllText(a, "this is test file;");
-                if (File.Exists(a))
-                    File.Delete(a);
+                string testFile = Path.Combine(path, Guid.NewGuid().ToString() + ".txt");
+                File.WriteAllText(testFile, "this is test file;");
+                if (File.Exists(testFile))
+                    File.Delete(testFile);
             }
-            catch (Exception er)
+            catch (Exception)
             {
                 return false;
             }
@@ -56,9 +56,9 @@ namespace JALRINOR.PMCNCShell
                     // Each argument is wrapped in double quotes so values with spaces stay whole,
                     // e.g. {a, "b c"} becomes "a" "b c". Quotes already inside an argument are not
                     // escaped.
-                    string pp =  string.Join("\" \"", args);
-                    pp = "\"" + pp + "\"";
-                    System.Diagnostics.Process.Start(file, pp);
+                    string arguments =  string.Join("\" \"", args);
+                    arguments = "\"" + arguments + "\"";
+                    System.Diagnostics.Process.Start(file, arguments);
                 }
             }
             else

@@ -14,9 +14,9 @@ namespace JALRINOR.StartupInfo
                 var directory = new DirectoryInfo(Assembly.GetExecutingAssembly().Location);
                 // Assembly.LoadFile takes an absolute path, so the library must sit in Application
                 // two folders above this file's folder.
-                var ass = Assembly.LoadFile(Path.Combine(directory.Parent.Parent.FullName, @"Application\JALRINOR.NXInfo.dll"));
-                RuntimeHelpers.RunModuleConstructor(ass.ManifestModule.ModuleHandle);
-                ass.GetType("JALRINOR.NXInfo.Program").GetMethod("Startup").Invoke(null, null);
+                var assembly = Assembly.LoadFile(Path.Combine(directory.Parent.Parent.FullName, @"Application\JALRINOR.NXInfo.dll"));
+                RuntimeHelpers.RunModuleConstructor(assembly.ManifestModule.ModuleHandle);
+                assembly.GetType("JALRINOR.NXInfo.Program").GetMethod("Startup").Invoke(null, null);
             }
             catch (Exception)
             {

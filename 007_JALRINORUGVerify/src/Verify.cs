@@ -52,23 +52,21 @@ namespace JALRINOR.UGVerify
                 if ((Environment.GetEnvironmentVariable("UGII_UTF8_MODE") == "1") && (ugver == 8))
                 {
                     System.Collections.Generic.List<string> files = new System.Collections.Generic.List<string>();
-                    string dir = startupPath;
-                    string dirrtb = applicationPath;
-                    foreach (var file in Directory.GetFiles(dir, "*.men", SearchOption.AllDirectories))
+                    foreach (var file in Directory.GetFiles(startupPath, "*.men", SearchOption.AllDirectories))
                     {
                         files.Add(file);
                     }
-                    foreach (var file in Directory.GetFiles(dir, "*.rtb", SearchOption.AllDirectories))
+                    foreach (var file in Directory.GetFiles(startupPath, "*.rtb", SearchOption.AllDirectories))
                     {
                         files.Add(file);
                     }
-                    foreach (var file in Directory.GetFiles(dir, "*.tbr", SearchOption.AllDirectories))
+                    foreach (var file in Directory.GetFiles(startupPath, "*.tbr", SearchOption.AllDirectories))
                     {
                         files.Add(file);
                     }
                     // .utd files are collected under applicationPath. The other three types come
                     // from startupPath. Both searches include subfolders.
-                    foreach (var file in Directory.GetFiles(dirrtb, "*.utd", SearchOption.AllDirectories))
+                    foreach (var file in Directory.GetFiles(applicationPath, "*.utd", SearchOption.AllDirectories))
                     {
                         files.Add(file);
                     }

@@ -28,7 +28,7 @@ namespace YXBLL
             return EnumList<StationType>();
         }
 
-        public static List<ListItem> GetPointTableList1(StationType type)
+        public static List<ListItem> GetPointTableList(StationType type)
         {
             List<ListItem> list = new List<ListItem> { new ListItem { Name = "无", Value = "0" } };
             string[] names;
@@ -54,7 +54,7 @@ namespace YXBLL
             return EnumList<UpTypeEnum>();
         }
 
-        public static List<ListItem> GetModulList2()
+        public static List<ListItem> GetModulList()
         {
             return EnumList<ModulEnum>();
         }

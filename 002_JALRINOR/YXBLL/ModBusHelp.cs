@@ -144,7 +144,7 @@ namespace YXBLL
                 ReadIOPara();
                 for (int channel = 1; channel <= CommonClass.serialPortInfo.StationInfoList.Count; channel++)
                 {
-                    InitPonitTable(2, channel);
+                    InitPointTable(2, channel);
                 }
                 return true;
             }
@@ -213,7 +213,7 @@ namespace YXBLL
         /// <summary>
         /// 读取一个通道 (从 1 起) 的 150 个点位；kind 为点表类别，2 为串口通道点表
         /// </summary>
-        public bool InitPonitTable(int kind, int channel)
+        public bool InitPointTable(int kind, int channel)
         {
             try
             {
@@ -346,7 +346,7 @@ namespace YXBLL
         /// <summary>
         /// 保存 IO 参数
         /// </summary>
-        public bool SubmitOrder1()
+        public bool SubmitIOPara()
         {
             return WriteDataInfo(ModbusAddress.SaveIOPara, true);
         }
@@ -354,7 +354,7 @@ namespace YXBLL
         /// <summary>
         /// 保存点表
         /// </summary>
-        public bool SubmitOrder2()
+        public bool SubmitPointTable()
         {
             return WriteDataInfo(ModbusAddress.SavePointTable, true);
         }

@@ -155,7 +155,7 @@ namespace JALRINOR
       this.uiPort.Text = YXModel.CommonClass.ConnectInfo.WANPort.ToString();
     }
 
-    private void InitData1()
+    private void RefreshData()
     {
       // When disconnected, the timer stops and editing is locked, but the display fields below are
       // still filled once more.
@@ -260,7 +260,7 @@ namespace JALRINOR
         else
         {
           this.uiButton1.Text = "断开连接";
-          // IsConnect must be true before the timer starts. Otherwise the first tick in InitData1
+          // IsConnect must be true before the timer starts. Otherwise the first tick in RefreshData
           // would stop the timer and disable the controls again.
           YXModel.CommonClass.ConnectInfo.IsConnect = true;
           YXBLL.ModBusHelp.ModBusInstance.InitDataInfo();
@@ -275,11 +275,11 @@ namespace JALRINOR
         this.timer1.Stop();
         YXModel.CommonClass.ConnectInfo.IsConnect = false;
         this.uiButton1.Text = "连接网关";
-        // Resets the cached gateway info and re-arms flashClick, so the InitData1 call below fills
-        // the editable fields from the reset values.
+        // Resets the cached gateway info and re-arms flashClick, so the RefreshData call below
+        // fills the editable fields from the reset values.
         YXBLL.CommonHelp.InitGateWayInfo();
         this.flashClick = true;
-        this.InitData1();
+        this.RefreshData();
       }
     }
 
@@ -447,7 +447,7 @@ namespace JALRINOR
     /// </summary>
     private void timer1_Tick(object sender, EventArgs e)
     {
-      this.InitData1();
+      this.RefreshData();
     }
 
     /// <summary>

@@ -114,7 +114,7 @@ namespace JALRINOR
 		public void InitCollectTypeList(int comType)
 		{
 			this.ComType = comType;
-			this.CollectTypeList = CommonHelp.GetPointTableList1((StationType)this.ComType);
+			this.CollectTypeList = CommonHelp.GetPointTableList((StationType)this.ComType);
 			this.ElementName.DataSource = this.CollectTypeList;
 		}
 
@@ -417,7 +417,7 @@ namespace JALRINOR
 		/// </summary>
 		private void uiButton1_Click(object sender, EventArgs e)
 		{
-			ModBusHelp.ModBusInstance.SubmitOrder2();
+			ModBusHelp.ModBusInstance.SubmitPointTable();
 			MessageBox.Show("提交修改成功，请等待网关重启", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 		}
 
@@ -488,7 +488,7 @@ namespace JALRINOR
 			this.uiPagination1.ActivePage = 1;
 			CommonClass.ReceiveTable.Clear();
 			// The modal SaveForm2 that follows holds the reload until it is closed.
-			ModBusHelp.ModBusInstance.InitPonitTable(2, this.PassageWayId + 1);
+			ModBusHelp.ModBusInstance.InitPointTable(2, this.PassageWayId + 1);
 			new Gateway.SaveForm2().ShowDialog();
 			this.InitData();
 		}

@@ -25,7 +25,7 @@ namespace JALRINOR
             // DisplayMember and ValueMember are set before DataSource, so mode cells hold the
             // item's Value. Any value put in a Modul cell must be one of those values, or the grid
             // raises DataError.
-            Modul.DataSource = CommonHelp.GetModulList2();
+            Modul.DataSource = CommonHelp.GetModulList();
         }
         private void InitSize()
         {
@@ -99,8 +99,8 @@ namespace JALRINOR
                 // added is always at index i.
                 uiDataGridView1.Rows.Add(); 
                 uiDataGridView1["IOName", i].Value = CommonClass.IOInParaList[i].Name;
-                // True shows "正常" and false shows "亮". The update in InitData1 must use the same
-                // mapping.
+                // True shows "正常" and false shows "亮". The update in RefreshStatus must use the
+                // same mapping.
                 uiDataGridView1["DStatus", i].Value = CommonClass.IOInParaList[i].Statu == true ? "正常" : "亮";
                 uiDataGridView1["IOValue", i].Value = CommonClass.IOInParaList[i].Value;
                 // A null mode is shown as "0". On save, "0" differs from the stored null, so "0"
@@ -158,7 +158,7 @@ namespace JALRINOR
         /// InitData has already created the 8 rows. The mode column is left alone so an unsaved
         /// mode choice survives the refresh.
         /// </summary>
-        public void InitData1()
+        public void RefreshStatus()
         {
             if (CommonClass.ConnectInfo.IsConnect)
             {
@@ -423,7 +423,7 @@ namespace JALRINOR
         }
 
         /// <summary>
-        /// ShowDialog blocks, so SubmitOrder1 runs only after the first dialog closes, and
+        /// ShowDialog blocks, so SubmitIOPara runs only after the first dialog closes, and
         /// ReceiveTable is cleared only after the second one closes.
         /// </summary>
         private void uiButton4_Click(object sender, EventArgs e)
@@ -433,7 +433,7 @@ namespace JALRINOR
             JALRINOR.Gateway.SaveForm1 form = new Gateway.SaveForm1();
             form.ShowDialog();
             form.Dispose();
-            ModBusHelp.ModBusInstance.SubmitOrder1();
+            ModBusHelp.ModBusInstance.SubmitIOPara();
             var form2 = new Gateway.SaveForm();
             form2.ShowDialog();            
             form2.Dispose();
@@ -442,7 +442,7 @@ namespace JALRINOR
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            InitData1();
+            RefreshStatus();
         }
         /// <summary>
         /// Y0 and Y1 are written as soon as they are clicked, not in SaveNetPort. The cache is
@@ -476,7 +476,7 @@ namespace JALRINOR
 
         /// <summary>
         /// Leaving the page writes changed values but does not show the dialogs or call
-        /// SubmitOrder1, unlike the submit button.
+        /// SubmitIOPara, unlike the submit button.
         /// </summary>
         private void Form_Para_Finalize(object sender, EventArgs e)
         {

@@ -178,7 +178,7 @@ namespace JALRINOR
         /// Writes only values that differ from the cached model, and updates the cache before each
         /// device write.
         /// </summary>
-        public void SaveData2()
+        public void SaveData()
         {
             if (IsUpVale1.Checked != YXModel.CommonClass.GPSInfo.IsUpVale1)
             {
@@ -243,7 +243,7 @@ namespace JALRINOR
         {
             // Values must be written before the submit command so the restart picks them up. The
             // SaveForm1 result is not checked, so submit always follows.
-            SaveData2();
+            SaveData();
             new Gateway.SaveForm1().ShowDialog();
 
             YXBLL.ModBusHelp.ModBusInstance.SubmitOrderB100(32786);
@@ -255,7 +255,7 @@ namespace JALRINOR
         /// </summary>
         private void Form_Set_Finalize(object sender, EventArgs e)
         {
-            SaveData2();
+            SaveData();
         }
         private void Form_Set_Initialize(object sender, EventArgs e)
         {

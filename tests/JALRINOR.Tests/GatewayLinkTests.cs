@@ -59,13 +59,13 @@ namespace JALRINOR.Tests
         [Fact]
         public void PointField_LandsOnItsPointOnly()
         {
-            Link.InitPonitTable(2, 3);
+            Link.InitPointTable(2, 3);
             var points = CommonClass.serialPortInfo.StationInfoList[2].PointTableList;
             string before = points[22].TagName + points[24].TagName + points[22].Number + points[24].Number;
 
             Link.WriteDataInfo(ModbusAddress.Sa_TagName3, "泵1,23");
             Link.WriteDataInfo(ModbusAddress.Sa_Number3, "5,23");
-            Assert.True(Link.InitPonitTable(2, 3));
+            Assert.True(Link.InitPointTable(2, 3));
 
             Assert.Equal("泵1", points[23].TagName);
             Assert.Equal("5", points[23].Number);
@@ -90,7 +90,7 @@ namespace JALRINOR.Tests
                 Assert.Equal(2, writes.Length);
                 Assert.Equal(tag, points[7].TagName);
                 Assert.Equal(element, points[140].ElementName);
-                Link.InitPonitTable(2, 2);
+                Link.InitPointTable(2, 2);
                 Assert.Equal(tag, points[7].TagName);
                 Assert.Equal(element, points[140].ElementName);
             }

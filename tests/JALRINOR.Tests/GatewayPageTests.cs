@@ -239,7 +239,7 @@ namespace JALRINOR.Tests
                 Assert.Equal("3", grid["CollectTime", 1].Value);
                 GatewayWindow.All(window.Find<UIPagination>("uiPagination1")).OfType<Button>().Single(b => b.Text == "2").PerformClick();
                 Assert.Empty(device.Writes(() => window.Click("uiButton3", form => DialogResult.Yes)));
-                ModBusHelp.ModBusInstance.InitPonitTable(2, 2);
+                ModBusHelp.ModBusInstance.InitPointTable(2, 2);
                 Assert.Equal("", CommonClass.serialPortInfo.StationInfoList[1].PointTableList[1].TagName);
                 Edit(grid, "TagName", 1, "清空后"); // the grid shows page one again
                 Assert.Equal("清空后", CommonClass.serialPortInfo.StationInfoList[1].PointTableList[1].TagName);

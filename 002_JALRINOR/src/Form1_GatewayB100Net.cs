@@ -251,9 +251,8 @@ namespace JALRINOR
       // the designer changes which branch runs.
       if (((UIButton)sender).Text == "连接网关")
       {
-        string str = this.uiipTextBox1.Text;
         int port;
-        if (!int.TryParse(this.uiPort.Text, out port) || !YXBLL.ModBusHelp.ModBusInstance.ConnectGateWay(str, port))
+        if (!int.TryParse(this.uiPort.Text, out port) || !YXBLL.ModBusHelp.ModBusInstance.ConnectGateWay(this.uiipTextBox1.Text, port))
         {
           MessageBox.Show("连接失败", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }

@@ -340,20 +340,20 @@ namespace JALRINOR
 					}
 					// Absolute point index. For example, row 3 on page 2 with pageSize 20 gives
 					// point 23.
-					int num = e.RowIndex + (this.CurPageindex - 1) * this.pageSize;
+					int point = e.RowIndex + (this.CurPageindex - 1) * this.pageSize;
 					if (e.ColumnIndex == 0)
 					{
-						CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[num].ElementName = text;
+						CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[point].ElementName = text;
 						// The payload is the value, a comma, then the absolute point index, e.g.
 						// "5,23".
-						ModBusHelp.ModBusInstance.WriteDataInfo(sa_ElementName, text + "," + num);
+						ModBusHelp.ModBusInstance.WriteDataInfo(sa_ElementName, text + "," + point);
 					}
 					else
 					{
 						if (e.ColumnIndex == 1)
 						{
-							CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[num].DataType = text;
-							ModBusHelp.ModBusInstance.WriteDataInfo(sa_DataType, text + "," + num);
+							CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[point].DataType = text;
+							ModBusHelp.ModBusInstance.WriteDataInfo(sa_DataType, text + "," + point);
 						}
 						else
 						{
@@ -364,8 +364,8 @@ namespace JALRINOR
 								// the cell but reaches neither the table nor the device.
 								if (StringEx.IsInt(text))
 								{
-									CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[num].StartAddress = text;
-									ModBusHelp.ModBusInstance.WriteDataInfo(sa_StartAddress, text + "," + num);
+									CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[point].StartAddress = text;
+									ModBusHelp.ModBusInstance.WriteDataInfo(sa_StartAddress, text + "," + point);
 								}
 							}
 							else
@@ -374,8 +374,8 @@ namespace JALRINOR
 								{
 									if (StringEx.IsInt(text))
 									{
-										CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[num].Number = text;
-										ModBusHelp.ModBusInstance.WriteDataInfo(sa_Number, text + "," + num);
+										CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[point].Number = text;
+										ModBusHelp.ModBusInstance.WriteDataInfo(sa_Number, text + "," + point);
 									}
 								}
 								else
@@ -384,23 +384,23 @@ namespace JALRINOR
 									{
 										if (StringEx.IsInt(text))
 										{
-											CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[num].CollectTime = text;
-											ModBusHelp.ModBusInstance.WriteDataInfo(sa_CollectTime, text + "," + num);
+											CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[point].CollectTime = text;
+											ModBusHelp.ModBusInstance.WriteDataInfo(sa_CollectTime, text + "," + point);
 										}
 									}
 									else
 									{
 										if (e.ColumnIndex == 5)
 										{
-											CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[num].TagName = text;
-											ModBusHelp.ModBusInstance.WriteDataInfo(sa_TagName, text + "," + num);
+											CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[point].TagName = text;
+											ModBusHelp.ModBusInstance.WriteDataInfo(sa_TagName, text + "," + point);
 										}
 										else
 										{
 											if (e.ColumnIndex == 6)
 											{
-												CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[num].UPType = text;
-												ModBusHelp.ModBusInstance.WriteDataInfo(sa_UPType, text + "," + num);
+												CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[point].UPType = text;
+												ModBusHelp.ModBusInstance.WriteDataInfo(sa_UPType, text + "," + point);
 											}
 										}
 									}
@@ -440,16 +440,16 @@ namespace JALRINOR
 		{
 			// Default export name placed in the program folder. Process.Start then opens the saved
 			// file with its associated application.
-			string str = Application.StartupPath + "\\YXPointTable.xls";
+			string fileName = Application.StartupPath + "\\YXPointTable.xls";
 			SaveFileDialog saveFileDialog = new SaveFileDialog();
 			saveFileDialog.InitialDirectory = Application.StartupPath;
-			saveFileDialog.FileName = str;
+			saveFileDialog.FileName = fileName;
 			saveFileDialog.Filter = "(*.xls)|*.xls|(*.xlsx)|*.xlsx";
 			if (saveFileDialog.ShowDialog() == DialogResult.OK)
 			{
-				str = saveFileDialog.FileName;
-				NPOIHelp.ExportPointTable(str);
-				Process.Start(str);
+				fileName = saveFileDialog.FileName;
+				NPOIHelp.ExportPointTable(fileName);
+				Process.Start(fileName);
 			}
 		}
 
@@ -610,31 +610,31 @@ namespace JALRINOR
 					// The cleared state is "0" for codes and numbers, "3" for collect time and an
 					// empty tag name. Only fields that differ are written, so clearing an already
 					// blank table sends nothing.
-					string num = "0";
-					if (CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].ElementName != num)
+					string cleared = "0";
+					if (CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].ElementName != cleared)
 					{
-						CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].ElementName = num;
-						ModBusHelp.ModBusInstance.WriteDataInfo(sa_ElementName, num + "," + i);
+						CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].ElementName = cleared;
+						ModBusHelp.ModBusInstance.WriteDataInfo(sa_ElementName, cleared + "," + i);
 					}
-					if (CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].DataType != num)
+					if (CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].DataType != cleared)
 					{
-						CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].DataType = num;
-						ModBusHelp.ModBusInstance.WriteDataInfo(sa_DataType, num + "," + i);
+						CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].DataType = cleared;
+						ModBusHelp.ModBusInstance.WriteDataInfo(sa_DataType, cleared + "," + i);
 					}
-					if (CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].StartAddress != num)
+					if (CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].StartAddress != cleared)
 					{
-						CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].StartAddress = num;
-						ModBusHelp.ModBusInstance.WriteDataInfo(sa_StartAddress, num + "," + i);
+						CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].StartAddress = cleared;
+						ModBusHelp.ModBusInstance.WriteDataInfo(sa_StartAddress, cleared + "," + i);
 					}
-					if (CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].Number != num)
+					if (CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].Number != cleared)
 					{
-						CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].Number = num;
-						ModBusHelp.ModBusInstance.WriteDataInfo(sa_Number, num + "," + i);
+						CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].Number = cleared;
+						ModBusHelp.ModBusInstance.WriteDataInfo(sa_Number, cleared + "," + i);
 					}
-					if (CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].ReadType != num)
+					if (CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].ReadType != cleared)
 					{
-						CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].ReadType = num;
-						ModBusHelp.ModBusInstance.WriteDataInfo(sa_ReadType, num + "," + i);
+						CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].ReadType = cleared;
+						ModBusHelp.ModBusInstance.WriteDataInfo(sa_ReadType, cleared + "," + i);
 					}
 					if (CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].CollectTime != "3")
 					{
@@ -646,10 +646,10 @@ namespace JALRINOR
 						CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].TagName = "";
 						ModBusHelp.ModBusInstance.WriteDataInfo(sa_TagName, "," + i);
 					}
-					if (CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].UPType != num)
+					if (CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].UPType != cleared)
 					{
-						CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].UPType = num;
-						ModBusHelp.ModBusInstance.WriteDataInfo(sa_UPType, num + "," + i);
+						CommonClass.serialPortInfo.StationInfoList[this.PassageWayId].PointTableList[i].UPType = cleared;
+						ModBusHelp.ModBusInstance.WriteDataInfo(sa_UPType, cleared + "," + i);
 					}
 				}
 				// Modal, so the grid reloads only after the dialog is closed.

@@ -117,11 +117,11 @@ namespace YXBLL
                 CommonClass.WanConnectTime = info[ModbusAddress.WanConnectTime].ToString();
 
                 ServerInfo server = CommonClass.ServerInfo;
-                server.ClintId = Text(info, ModbusAddress.ClintId, 16);
-                server.UserName = Text(info, ModbusAddress.UserName, 16);
-                server.PassWord = Text(info, ModbusAddress.PassWord_short, 16);
-                server.CustomUpTopic = Text(info, ModbusAddress.CustomUpTopic, 32);
-                server.CustomDownTopic = Text(info, ModbusAddress.CustomDownTopic, 32);
+                server.ClintId = Text(info, ModbusAddress.ClintId, TextSize[ModbusAddress.ClintId]);
+                server.UserName = Text(info, ModbusAddress.UserName, TextSize[ModbusAddress.UserName]);
+                server.PassWord = Text(info, ModbusAddress.PassWord_short, TextSize[ModbusAddress.PassWord_short]);
+                server.CustomUpTopic = Text(info, ModbusAddress.CustomUpTopic, TextSize[ModbusAddress.CustomUpTopic]);
+                server.CustomDownTopic = Text(info, ModbusAddress.CustomDownTopic, TextSize[ModbusAddress.CustomDownTopic]);
                 bool[] topics = ReadCoils(ModbusAddress.UpTopic, 2);
                 server.UpTopic = topics[0];
                 server.DownTopic = topics[1];
